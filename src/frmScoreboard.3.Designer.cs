@@ -1,0 +1,636 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Windows.Forms;
+using static Australian_Rules_Football_Scoreboard.modScoreboard;
+
+namespace Australian_Rules_Football_Scoreboard
+{
+	public partial class frmScoreboard : Form
+	{
+		internal void DisallowedKeys(GALRARIX.Options.OptionStore SBOptionStore)
+		{
+			SBOptionStore.KeyDisallow(Keys.Escape);
+			SBOptionStore.KeyDisallow(Keys.F1);
+			SBOptionStore.KeyDisallow(Keys.F2);
+			SBOptionStore.KeyDisallow(Keys.F10);
+			SBOptionStore.KeyDisallow(Keys.F11);
+			SBOptionStore.KeyDisallow(Keys.Capital);
+			SBOptionStore.KeyDisallow(Keys.Tab);
+			SBOptionStore.KeyDisallow(Keys.Menu);
+			SBOptionStore.KeyDisallow(Keys.Oemplus);
+			SBOptionStore.KeyDisallow(Keys.OemMinus);
+			SBOptionStore.KeyDisallow(Keys.Enter);
+			SBOptionStore.KeyDisallow(Keys.Subtract);
+			SBOptionStore.KeyDisallow(Keys.Add);
+			SBOptionStore.KeyDisallow(Keys.OemPeriod);
+			SBOptionStore.KeyDisallow(Keys.Decimal);
+			SBOptionStore.KeyDisallow(Keys.NumLock);
+			SBOptionStore.KeyDisallow(Keys.Scroll);
+			SBOptionStore.KeyDisallow(Keys.LWin);
+			SBOptionStore.KeyDisallow(Keys.RWin);
+			SBOptionStore.KeyDisallow(Keys.Apps);
+			SBOptionStore.KeyDisallow(Keys.D0);
+			SBOptionStore.KeyDisallow(Keys.D1);
+			SBOptionStore.KeyDisallow(Keys.D2);
+			SBOptionStore.KeyDisallow(Keys.D3);
+			SBOptionStore.KeyDisallow(Keys.D4);
+			SBOptionStore.KeyDisallow(Keys.D5);
+			SBOptionStore.KeyDisallow(Keys.D6);
+			SBOptionStore.KeyDisallow(Keys.D7);
+			SBOptionStore.KeyDisallow(Keys.D8);
+			SBOptionStore.KeyDisallow(Keys.D9);
+			SBOptionStore.KeyDisallow(Keys.NumPad0);
+			SBOptionStore.KeyDisallow(Keys.NumPad1);
+			SBOptionStore.KeyDisallow(Keys.NumPad2);
+			SBOptionStore.KeyDisallow(Keys.NumPad3);
+			SBOptionStore.KeyDisallow(Keys.NumPad4);
+			SBOptionStore.KeyDisallow(Keys.NumPad5);
+			SBOptionStore.KeyDisallow(Keys.NumPad6);
+			SBOptionStore.KeyDisallow(Keys.NumPad7);
+			SBOptionStore.KeyDisallow(Keys.NumPad8);
+			SBOptionStore.KeyDisallow(Keys.NumPad9);
+			SBOptionStore.KeyDisallow(Keys.Up);
+			SBOptionStore.KeyDisallow(Keys.Down);
+			SBOptionStore.KeyDisallow(Keys.Left);
+			SBOptionStore.KeyDisallow(Keys.Right);
+			SBOptionStore.KeyDisallow(Keys.Space);
+		}
+
+		//FORM LOAD/UNLOAD
+		private void frmScoreboard_Shown(object sender, EventArgs e)
+		{
+			Form oParentForm;
+			if (My.MyProject.Forms.frmController.Visible == false)
+			{
+                oParentForm = this;
+			}
+			else
+			{
+				oParentForm = My.MyProject.Forms.frmController;
+			}
+        }
+
+		private void frmScoreboard_SizeChanged(object sender, EventArgs e)
+		{
+			if (m_oStretchMain != null)
+			{
+				My.MyProject.Forms.frmController.ApplyOptions();
+			}
+		}
+
+        private void hBehindsH_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        {
+            UpdatePoints();
+            LogScoring(TeamEnum.Home, "HOME BEHIND SCORE", "Home Behinds", NewValue);
+        }
+
+        private void hBehindsV_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        {
+            UpdatePoints();
+            LogScoring(TeamEnum.Visitor, "VISITOR BEHIND SCORE", "Visitor Behinds", NewValue);
+        }
+
+        private void hGoalsH_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        {
+            if (GetTotalGoalsHome(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
+            {
+                Cancel = true;
+            }
+        }
+
+        private void hGoalsH_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        {
+            UpdatePoints();
+            LogScoring(TeamEnum.Home, "HOME GOAL SCORE", "Home Goals", Conversions.ToString(GetTotalGoalsHome(0)));
+        }
+
+        private void hSuperGoalsH_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        {
+            if (GetTotalGoalsHome(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
+            {
+                Cancel = true;
+            }
+            if (!UseSuperGoals() && Conversion.Val(NewValue) > 0)
+            {
+                Cancel = true;
+            }
+        }
+
+        private void hSuperGoalsH_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        {
+            UpdatePoints();
+            LogScoring(TeamEnum.Home, "HOME SUPER GOAL SCORE", "Home Goals", Conversions.ToString(GetTotalGoalsHome(0)));
+        }
+
+        private void hGoalsV_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        {
+            if (GetTotalGoalsVisitor(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
+            {
+                Cancel = true;
+            }
+        }
+
+        private void hGoalsV_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        {
+            UpdatePoints();
+            LogScoring(TeamEnum.Visitor, "VISITOR GOAL SCORE", "Visitor Goals", Conversions.ToString(GetTotalGoalsVisitor(0)));
+        }
+
+        private void hSuperGoalsV_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        {
+            if (GetTotalGoalsVisitor(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
+            {
+                Cancel = true;
+            }
+            if (!UseSuperGoals() && Conversion.Val(NewValue) > 0)
+            {
+                Cancel = true;
+            }
+        }
+
+        private void hSuperGoalsV_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        {
+            UpdatePoints();
+            LogScoring(TeamEnum.Visitor, "VISITOR SUPER GOAL SCORE", "Visitor Goals", Conversions.ToString(GetTotalGoalsVisitor(0)));
+        }
+
+        private void tmrClocks_Tick(object sender, EventArgs e)
+        {
+            hRunningTime.UpdateDisplay();
+            hPeriodTime.UpdateDisplay();
+            ledtTimeOfDay.Text = Conversions.ToString(((DateAndTime.Now.Hour + 11) % 12) + 1).PadLeft(2, ' ') + ":" + DateAndTime.Now.Minute.ToString().PadLeft(2, '0');
+            My.MyProject.Forms.frmController.ledtTimeOfDay.Text = ledtTimeOfDay.Text;
+        }
+
+        private void hPeriodTime_RunningChanged(bool NewRunning)
+        {
+            switch (m_LastRunningState)
+            {
+                case var @case when @case == true:
+                    {
+                        if (NewRunning == false)
+                        {
+                            if (hPeriodTime.Time != TimeSpan.Zero)
+                            {
+                                psPeriodStop.PlayOnce();
+                            }
+                        }
+
+                        break;
+                    }
+
+                case var case1 when case1 == false:
+                    {
+                        if (NewRunning == true)
+                        {
+                            psPeriodStart.PlayOnce();
+                        }
+
+                        break;
+                    }
+            }
+            m_LastRunningState = NewRunning;
+        }
+
+        private void hPeriodTime_TimeChanged(TimeSpan NewTime, GALRARIX.Handlers.TimeHandler.TimeChangedReason Reason)
+        {
+            if (m_SettingPeriodTime)
+            {
+                return;
+            }
+
+            m_SettingPeriodTime = true;
+            if ((RightClockMode == RightClockModeEnum.Period) && (IsTimeOnEnabled() == false))
+            {
+                if (NewTime < SBOptions.get_Time("PeriodLength"))
+                {
+                    hRunningTime.Time = SBOptions.get_Time("PeriodLength") - NewTime;
+                }
+                else
+                {
+                    hRunningTime.Time = TimeSpan.Zero;
+                }
+            }
+            m_SettingPeriodTime = false;
+            LogTime("Period Time Changed");
+            UpdateControlScreen();
+        }
+
+        private void hPeriodTime_TimeTicked(TimeSpan NewTime)
+        {
+            string SectionWarning, SectionLength;
+            SectionWarning = "";
+            SectionLength = "";
+            switch (RightClockMode)
+            {
+                case RightClockModeEnum.Period:
+                    {
+                        if (m_LastPeriodTime > TimeSpan.Zero & NewTime == TimeSpan.Zero)
+                        {
+                            hRunningTime.Running = false;
+                            hPeriodTime.Running = false;
+                            psEndOfPeriodBuzzer.PlayOnce();
+                            IncrementPeriodUponCKey = true;
+                            LogEndOfQuarter();
+                            switch (hPeriod.Value)
+                            {
+                                case "1":
+                                case "3":
+                                    {
+                                        LeftClockMode = LeftClockModeEnum.Qtr13;
+                                        break;
+                                    }
+
+                                case "2":
+                                    {
+                                        LeftClockMode = LeftClockModeEnum.Half;
+                                        break;
+                                    }
+
+                                case "4":
+                                    {
+                                        LogEndOfGame();
+                                        break;
+                                    }
+                            }
+                            UpdateControlScreen();
+                        }
+                        m_LastPeriodTime = NewTime;
+                        break;
+                    }
+
+                case RightClockModeEnum.Break:
+                    {
+                        long TicksNow = hPeriodTime.Time.Minutes;
+                        if (TicksNow > m_iBreakSecondsLast)
+                        {
+                            psBreak.PlayOnce();
+                        }
+                        m_iBreakSecondsLast = TicksNow;
+                        break;
+                    }
+            }
+            switch (LeftClockMode)
+            {
+                case LeftClockModeEnum.Qtr13:
+                    {
+                        SectionWarning = "BreakWarning13";
+                        SectionLength = "BreakLength13";
+                        break;
+                    }
+
+                case LeftClockModeEnum.Half:
+                    {
+                        SectionWarning = "BreakWarning2";
+                        SectionLength = "BreakLength2";
+                        break;
+                    }
+            }
+            if ((LeftClockMode == LeftClockModeEnum.Half | LeftClockMode == LeftClockModeEnum.Qtr13))
+            {
+                if ((hRunningTime.Time > SBOptions.get_Time(SectionWarning)))
+                {
+                    if (SectionWarning != "")
+                    {
+                        if (m_LastHRT_WarningShown == false)
+                        {
+                            m_LastHRT_WarningShown = true;
+                            psBreak.PlayOnce();
+                        }
+                    }
+                }
+                else
+                {
+                    m_LastHRT_WarningShown = false;
+                }
+                if ((hRunningTime.Time > SBOptions.get_Time(SectionLength)))
+                {
+                    if ((SectionLength != ""))
+                    {
+                        if (m_LastHRT_ShotShown == false)
+                        {
+                            m_LastHRT_ShotShown = true;
+                            psBreak.PlayOnce();
+                        }
+                    }
+                }
+                else
+                {
+                    m_LastHRT_ShotShown = false;
+                }
+            }
+        }
+
+        private void ledtRunningTime_Enter(object sender, EventArgs e)
+        {
+            MyHighlight.SelectedElement((Control)sender, false);
+        }
+
+        private void ledtPeriodTime_Enter(object sender, EventArgs e)
+        {
+            MyHighlight.SelectedElement((Control)sender, false);
+        }
+
+        private void lednGoalsH_Enter(object sender, EventArgs e)
+        {
+            MyHighlight.SelectedElement((Control)sender, false);
+        }
+
+        private void lednBehindsH_Enter(object sender, EventArgs e)
+        {
+            MyHighlight.SelectedElement((Control)sender, false);
+        }
+
+        private void lednGoalsV_Enter(object sender, EventArgs e)
+        {
+            MyHighlight.SelectedElement((Control)sender, false);
+        }
+
+        private void lednBehindsV_Enter(object sender, EventArgs e)
+        {
+            MyHighlight.SelectedElement((Control)sender, false);
+        }
+
+        private void lednPeriod_Enter(object sender, EventArgs e)
+        {
+            MyHighlight.SelectedElement((Control)sender, false);
+        }
+
+        private void lednGoalsH_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void tmrReg_Tick(object sender, EventArgs e)
+        {
+            ShowRegDuringRun();
+        }
+
+        private void ShowRegDuringRun()
+        {
+            tmrReg.Enabled = false;
+            var reg_modules = new Collection();
+            bool iSlideShowRunning = Operators.CompareString(SBOptions.get_Text("SlideShowPath"), "", false) != 0;
+            bool iScrollingTextRunning = PanelStack1.CurrentPanel.Equals(pspScrollingText) | My.MyProject.Forms.frmSB128x64.PanelStack1.CurrentPanel.Equals(pspScrollingText);
+            bool iRemoteRunning = Conversions.ToBoolean(m_oRemoteOptions.get_Text("RemoteRunning"));
+            bool iVideosRunning = Operators.CompareString(SBOptions.get_Media("Video1"), "", false) != 0 | Operators.CompareString(SBOptions.get_Media("Video2"), "", false) != 0 | Operators.CompareString(SBOptions.get_Media("Video3"), "", false) != 0;
+            long reg_code_mode;
+            if (iVideosRunning)
+            {
+                reg_code_mode = 1186;
+            }
+            else if (iRemoteRunning)
+            {
+                reg_code_mode = 1000;
+            }
+            else if ((iSlideShowRunning | iScrollingTextRunning))
+            {
+                reg_code_mode = 1064;
+            }
+            else
+            {
+                reg_code_mode = 1063;
+            }
+            if (My.MyProject.Forms.frmController.MyReg.ProgramCodeRequiresOverride(1186) && iVideosRunning)
+            {
+                reg_modules.Add("Videos");
+            }
+            if (My.MyProject.Forms.frmController.MyReg.ProgramCodeRequiresOverride(1000) && iRemoteRunning)
+            {
+                reg_modules.Add("Web Remote");
+            }
+            if (My.MyProject.Forms.frmController.MyReg.ProgramCodeRequiresOverride(1064))
+            {
+                if (iSlideShowRunning)
+                {
+                    reg_modules.Add("PowerPoint Slideshow");
+                }
+                if (iScrollingTextRunning)
+                {
+                    reg_modules.Add("Scrolling Text");
+                }
+            }
+            My.MyProject.Forms.frmController.MyReg.VerifyRegDuringRun(15, reg_code_mode, reg_modules, "");
+
+            tmrReg.Enabled = true;
+            My.MyProject.Forms.frmController.UpdateCreatedBy();
+        }
+
+        private void hPeriod_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        {
+            LogPeriod(Conversions.ToLong(NewValue));
+            IncrementPeriodUponCKey = false;
+        }
+
+        private void hRunningTime_TimeChanged(TimeSpan NewTime, GALRARIX.Handlers.TimeHandler.TimeChangedReason Reason)
+        {
+            if (m_SettingRunningTime)
+            {
+                return;
+            }
+
+            m_SettingRunningTime = true;
+            hPeriodTime.Running = false;
+            if ((LeftClockMode == LeftClockModeEnum.Running) && (IsTimeOnEnabled() == false))
+            {
+                if (NewTime < SBOptions.get_Time("PeriodLength"))
+                {
+                    hPeriodTime.Time = SBOptions.get_Time("PeriodLength") - NewTime;
+                }
+                else
+                {
+                    hPeriodTime.Time = TimeSpan.Zero;
+                }
+            }
+            m_SettingRunningTime = false;
+            LogTime("Running Time Changed");
+        }
+
+        private void ScrollText_ScrollComplete(object sender)
+        {
+            PanelStack1.CurrentPanel = pspMain;
+        }
+
+        internal void RemoteSetupComponents()
+        {
+            m_oRemoteBoxGoalsHChange.Title = "Home Goals";
+            {
+                var withBlock = m_oRemoteBoxGoalsHChange;
+                object argvalue = m_oGoalsHRemote;
+                withBlock.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue);
+                m_oGoalsHRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue;
+            }
+
+            m_oRemoteBoxSuperGoalsHChange.Title = "Home Super Goals";
+            {
+                var withBlock1 = m_oRemoteBoxSuperGoalsHChange;
+                object argvalue1 = m_oSuperGoalsHRemote;
+                withBlock1.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue1);
+                m_oSuperGoalsHRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue1;
+            }
+
+            m_oRemoteBoxBehindsHChange.Title = "Home Behinds";
+            {
+                var withBlock2 = m_oRemoteBoxBehindsHChange;
+                object argvalue2 = m_oBehindsHRemote;
+                withBlock2.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue2);
+                m_oBehindsHRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue2;
+            }
+
+            m_oRemoteBoxGoalsVChange.Title = "Visitor Goals";
+            {
+                var withBlock3 = m_oRemoteBoxGoalsVChange;
+                object argvalue3 = m_oGoalsVRemote;
+                withBlock3.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue3);
+                m_oGoalsVRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue3;
+            }
+
+            m_oRemoteBoxSuperGoalsVChange.Title = "Visitor Super Goals";
+            {
+                var withBlock4 = m_oRemoteBoxSuperGoalsVChange;
+                object argvalue4 = m_oSuperGoalsVRemote;
+                withBlock4.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue4);
+                m_oSuperGoalsVRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue4;
+            }
+
+            m_oRemoteBoxBehindsVChange.Title = "Visitor Behinds";
+            {
+                var withBlock5 = m_oRemoteBoxBehindsVChange;
+                object argvalue5 = m_oBehindsVRemote;
+                withBlock5.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue5);
+                m_oBehindsVRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue5;
+            }
+
+            m_oRemoteBoxPeriodChange.Title = "Period";
+            {
+                var withBlock6 = m_oRemoteBoxPeriodChange;
+                object argvalue6 = m_oPeriodRemote;
+                withBlock6.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue6);
+                m_oPeriodRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue6;
+            }
+
+            m_oRemoteBoxClocksChange.Title = "Clocks";
+            m_oRemoteBoxClocksChange.Content = BuildClocksChangeBoxContent();
+            m_oRemoteBoxEnters.Title = "Field Entry";
+            m_oRemoteBoxEnters.Content = BuildEntersBoxContent();
+            m_oRemoteBoxBuzzer.Title = "Buzzer";
+            m_oRemoteBoxBuzzer.Content = BuildBuzzerBoxContent();
+            m_oRemoteBoxSlideshow.Title = "Slideshow";
+            m_oRemoteBoxSlideshow.Content = BuildSlideshowBoxContent();
+            m_oRemoteBoxScrollingText.Title = "Scrolling Text";
+            m_oRemoteBoxScrollingText.Content = BuildScrollingTextBoxContent();
+            m_oRemoteBoxVideos.Title = "Videos";
+            m_oRemoteBoxVideos.Content = BuildVideoBoxContent();
+            m_oRemoteBoxTimeOn.Title = "Use Time On";
+            m_oRemoteBoxTimeOn.Content = BuildTimeOnBoxContent();
+            m_oRemoteBoxBehindsHSet.Title = "Home Behinds";
+            {
+                var withBlock7 = m_oRemoteBoxBehindsHSet;
+                GALRARIX.HttpRemote.RemoteNumber argoSetNumber = m_oBehindsHRemote;
+                withBlock7.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber, 50);
+                m_oBehindsHRemote = argoSetNumber;
+            }
+
+            m_oRemoteBoxBehindsVSet.Title = "Visitor Behinds";
+            {
+                var withBlock8 = m_oRemoteBoxBehindsVSet;
+                GALRARIX.HttpRemote.RemoteNumber argoSetNumber1 = m_oBehindsVRemote;
+                withBlock8.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber1, 50);
+                m_oBehindsVRemote = argoSetNumber1;
+            }
+
+            m_oRemoteBoxPeriodSet.Title = "Period";
+            {
+                var withBlock9 = m_oRemoteBoxPeriodSet;
+                GALRARIX.HttpRemote.RemoteNumber argoSetNumber2 = m_oPeriodRemote;
+                withBlock9.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber2, 50);
+                m_oPeriodRemote = argoSetNumber2;
+            }
+
+            m_oRemoteBoxPeriodTimeSet.Title = "Period Time";
+            {
+                var withBlock10 = m_oRemoteBoxPeriodTimeSet;
+                GALRARIX.HttpRemote.RemoteTime argoSetTime = m_oPeriodTimeRemote;
+                withBlock10.Content = BuildTimeSetBoxContent(ref argoSetTime);
+                m_oPeriodTimeRemote = argoSetTime;
+            }
+
+            m_oRemoteBoxRunningTimeSet.Title = "Running Time";
+            {
+                var withBlock11 = m_oRemoteBoxRunningTimeSet;
+                GALRARIX.HttpRemote.RemoteTime argoSetTime1 = m_oRunningTimeRemote;
+                withBlock11.Content = BuildTimeSetBoxContent(ref argoSetTime1);
+                m_oRunningTimeRemote = argoSetTime1;
+            }
+        }
+
+        internal void RemoteSetPageBindings()
+        {
+            string argContent = My.Resources.Resources.index;
+            string argExtension = ".html";
+            m_oRemoteServer.set_PageBinding("/", new GALRARIX.HttpRemote.PageBindingContent(ref argContent, ref argExtension));
+        }
+
+        internal void RemoteConfigureOptionStore(ref GALRARIX.Options.OptionStore RemoteOptions)
+        {
+            RemoteOptions.TextAdd("RemoteUsername", "", "");
+            RemoteOptions.TextAdd("RemotePassword", "", "");
+            RemoteOptions.TextAdd("RemotePortAuto", Conversions.ToString(true), "");
+            RemoteOptions.TextAdd("RemotePortAutoPreferred", Conversions.ToString(80), "");
+            RemoteOptions.TextAdd("RemotePort", Conversions.ToString(80), "");
+            RemoteOptions.TextAdd("RemoteRunning", Conversions.ToString(false), "");
+        }
+
+        internal void RemoteConfigureServerFromOptions(ref GALRARIX.HttpRemote.HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions)
+        {
+            RemoteServer.BasicAuthUsername = RemoteOptions.get_Text("RemoteUsername");
+            RemoteServer.BasicAuthPassword = RemoteOptions.get_Text("RemotePassword");
+            RemoteServer.PortAutoPreferred = Conversions.ToInteger(RemoteOptions.get_Text("RemotePortAutoPreferred"));
+            RemoteServer.PortAuto = Conversions.ToBoolean(RemoteOptions.get_Text("RemotePortAuto"));
+            RemoteServer.Port = Conversions.ToInteger(RemoteOptions.get_Text("RemotePort"));
+        }
+
+        internal void RemoteSetServerRunning(bool Running, ref GALRARIX.HttpRemote.HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions, ref string ProgramName)
+        {
+            RemoteServer.Running = Running;
+            RemoteOptions.set_Text("RemoteRunning", Conversions.ToString(RemoteServer.Running));
+            RemoteOptions.set_Text("RemotePortAutoPreferred", Conversions.ToString(RemoteServer.PortAutoPreferred));
+            RemoteOptions.SaveToRegistry(ProgramName);
+        }
+
+        private void AttachContentTokens()
+        {
+            m_oRemoteServer.ContentTokenHandler = m_oContentTokenHandler;
+            {
+                var withBlock = m_oContentTokenHandler;
+                withBlock["GoalsHomeChange"] = m_oRemoteBoxGoalsHChange;
+                withBlock["BehindsHomeChange"] = m_oRemoteBoxBehindsHChange;
+                withBlock["GoalsVisitorChange"] = m_oRemoteBoxGoalsVChange;
+                withBlock["BehindsVisitorChange"] = m_oRemoteBoxBehindsVChange;
+                if (UseSuperGoals())
+                {
+                    withBlock["SuperGoalsHomeChange"] = m_oRemoteBoxSuperGoalsHChange;
+                    withBlock["SuperGoalsVisitorChange"] = m_oRemoteBoxSuperGoalsVChange;
+                }
+                else
+                {
+                    withBlock["SuperGoalsHomeChange"] = new GALRARIX.HttpRemote.RemoteContentHtml();
+                    withBlock["SuperGoalsVisitorChange"] = new GALRARIX.HttpRemote.RemoteContentHtml();
+                }
+                withBlock["PeriodChange"] = m_oRemoteBoxPeriodChange;
+                withBlock["ClocksChange"] = m_oRemoteBoxClocksChange;
+                withBlock["Enters"] = m_oRemoteBoxEnters;
+                withBlock["Buzzer"] = m_oRemoteBoxBuzzer;
+                withBlock["Slideshow"] = m_oRemoteBoxSlideshow;
+                withBlock["ScrollingText"] = m_oRemoteBoxScrollingText;
+                withBlock["Videos"] = m_oRemoteBoxVideos;
+                withBlock["TimeOn"] = m_oRemoteBoxTimeOn;
+                withBlock["BehindsHomeSet"] = m_oRemoteBoxBehindsHSet;
+                withBlock["BehindsVisitorSet"] = m_oRemoteBoxBehindsVSet;
+                withBlock["PeriodSet"] = m_oRemoteBoxPeriodSet;
+                withBlock["PeriodTimeSet"] = m_oRemoteBoxPeriodTimeSet;
+                withBlock["RunningTimeSet"] = m_oRemoteBoxRunningTimeSet;
+            }
+        }
+    }
+}
