@@ -1,7 +1,6 @@
 using MD;
 using MD.FootyCOM;
 using System.Drawing;
-using MD.Graphics;
 using System.Security.Cryptography;
 
 namespace Australian_Rules_Football_Scoreboard
@@ -69,6 +68,7 @@ namespace Australian_Rules_Football_Scoreboard
 		/// <summary>
 		/// Plain accessor with no event wiring, so replacing the control attaches no handlers.
 		/// </summary>
+		private MD.MessageDisplay.TextScroll _textMessage;
 		internal MD.MessageDisplay.TextScroll textMessage {
 			get { return _textMessage; }
 			set { _textMessage = value; }

@@ -37,15 +37,15 @@ namespace Australian_Rules_Football_Scoreboard
         {
             if (rbDisplayScreenClockNone.Checked)
             {
-                PageOptionStore.set_Text("DisplayScreenClock", Conversions.ToString(modOptions.DisplayScreenClockEnum.None));
+                PageOptionStore.set_Text("DisplayScreenClock", Conversions.ToString(modScoreboard.DisplayScreenClockEnum.None));
             }
             else if (rbDisplayScreenClockRunningTime.Checked)
             {
-                PageOptionStore.set_Text("DisplayScreenClock", Conversions.ToString(modOptions.DisplayScreenClockEnum.Running));
+                PageOptionStore.set_Text("DisplayScreenClock", Conversions.ToString(modScoreboard.DisplayScreenClockEnum.RunningTime));
             }
             else if (rbDisplayScreenClockPeriodTime.Checked)
             {
-                PageOptionStore.set_Text("DisplayScreenClock", Conversions.ToString(modOptions.DisplayScreenClockEnum.Period));
+                PageOptionStore.set_Text("DisplayScreenClock", Conversions.ToString(modScoreboard.DisplayScreenClockEnum.PeriodTime));
             }
         }
         #endregion

@@ -8,7 +8,7 @@ namespace Australian_Rules_Football_Scoreboard
 {
 	public partial class frmScoreboard : Form
 	{
-		internal void DisallowedKeys(GALRARIX.Options.OptionStore SBOptionStore)
+		internal void DisallowedKeys(MD.Options.OptionStore SBOptionStore)
 		{
 			SBOptionStore.KeyDisallow(Keys.Escape);
 			SBOptionStore.KeyDisallow(Keys.F1);
@@ -79,19 +79,19 @@ namespace Australian_Rules_Football_Scoreboard
 			}
 		}
 
-        private void hBehindsH_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        private void hBehindsH_ValueChanged(string NewValue, MD.Handlers.NumberHandler.ValueChangedReason Reason)
         {
             UpdatePoints();
             LogScoring(TeamEnum.Home, "HOME BEHIND SCORE", "Home Behinds", NewValue);
         }
 
-        private void hBehindsV_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        private void hBehindsV_ValueChanged(string NewValue, MD.Handlers.NumberHandler.ValueChangedReason Reason)
         {
             UpdatePoints();
             LogScoring(TeamEnum.Visitor, "VISITOR BEHIND SCORE", "Visitor Behinds", NewValue);
         }
 
-        private void hGoalsH_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        private void hGoalsH_ValueChanging(string OldValue, string NewValue, MD.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
         {
             if (GetTotalGoalsHome(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
             {
@@ -99,13 +99,13 @@ namespace Australian_Rules_Football_Scoreboard
             }
         }
 
-        private void hGoalsH_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        private void hGoalsH_ValueChanged(string NewValue, MD.Handlers.NumberHandler.ValueChangedReason Reason)
         {
             UpdatePoints();
             LogScoring(TeamEnum.Home, "HOME GOAL SCORE", "Home Goals", Conversions.ToString(GetTotalGoalsHome(0)));
         }
 
-        private void hSuperGoalsH_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        private void hSuperGoalsH_ValueChanging(string OldValue, string NewValue, MD.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
         {
             if (GetTotalGoalsHome(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
             {
@@ -117,13 +117,13 @@ namespace Australian_Rules_Football_Scoreboard
             }
         }
 
-        private void hSuperGoalsH_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        private void hSuperGoalsH_ValueChanged(string NewValue, MD.Handlers.NumberHandler.ValueChangedReason Reason)
         {
             UpdatePoints();
             LogScoring(TeamEnum.Home, "HOME SUPER GOAL SCORE", "Home Goals", Conversions.ToString(GetTotalGoalsHome(0)));
         }
 
-        private void hGoalsV_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        private void hGoalsV_ValueChanging(string OldValue, string NewValue, MD.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
         {
             if (GetTotalGoalsVisitor(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
             {
@@ -131,13 +131,13 @@ namespace Australian_Rules_Football_Scoreboard
             }
         }
 
-        private void hGoalsV_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        private void hGoalsV_ValueChanged(string NewValue, MD.Handlers.NumberHandler.ValueChangedReason Reason)
         {
             UpdatePoints();
             LogScoring(TeamEnum.Visitor, "VISITOR GOAL SCORE", "Visitor Goals", Conversions.ToString(GetTotalGoalsVisitor(0)));
         }
 
-        private void hSuperGoalsV_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
+        private void hSuperGoalsV_ValueChanging(string OldValue, string NewValue, MD.Handlers.NumberHandler.ValueChangingReason Reason, ref bool Cancel)
         {
             if (GetTotalGoalsVisitor(checked((long)Math.Round(Conversion.Val(NewValue) - Conversion.Val(OldValue)))) > 99)
             {
@@ -149,7 +149,7 @@ namespace Australian_Rules_Football_Scoreboard
             }
         }
 
-        private void hSuperGoalsV_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        private void hSuperGoalsV_ValueChanged(string NewValue, MD.Handlers.NumberHandler.ValueChangedReason Reason)
         {
             UpdatePoints();
             LogScoring(TeamEnum.Visitor, "VISITOR SUPER GOAL SCORE", "Visitor Goals", Conversions.ToString(GetTotalGoalsVisitor(0)));
@@ -193,7 +193,7 @@ namespace Australian_Rules_Football_Scoreboard
             m_LastRunningState = NewRunning;
         }
 
-        private void hPeriodTime_TimeChanged(TimeSpan NewTime, GALRARIX.Handlers.TimeHandler.TimeChangedReason Reason)
+        private void hPeriodTime_TimeChanged(TimeSpan NewTime, MD.Handlers.TimeHandler.TimeChangedReason Reason)
         {
             if (m_SettingPeriodTime)
             {
@@ -416,13 +416,13 @@ namespace Australian_Rules_Football_Scoreboard
             My.MyProject.Forms.frmController.UpdateCreatedBy();
         }
 
-        private void hPeriod_ValueChanged(string NewValue, GALRARIX.Handlers.NumberHandler.ValueChangedReason Reason)
+        private void hPeriod_ValueChanged(string NewValue, MD.Handlers.NumberHandler.ValueChangedReason Reason)
         {
             LogPeriod(Conversions.ToLong(NewValue));
             IncrementPeriodUponCKey = false;
         }
 
-        private void hRunningTime_TimeChanged(TimeSpan NewTime, GALRARIX.Handlers.TimeHandler.TimeChangedReason Reason)
+        private void hRunningTime_TimeChanged(TimeSpan NewTime, MD.Handlers.TimeHandler.TimeChangedReason Reason)
         {
             if (m_SettingRunningTime)
             {
@@ -458,7 +458,7 @@ namespace Australian_Rules_Football_Scoreboard
                 var withBlock = m_oRemoteBoxGoalsHChange;
                 object argvalue = m_oGoalsHRemote;
                 withBlock.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue);
-                m_oGoalsHRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue;
+                m_oGoalsHRemote = (MD.HttpRemote.RemoteNumber)argvalue;
             }
 
             m_oRemoteBoxSuperGoalsHChange.Title = "Home Super Goals";
@@ -466,7 +466,7 @@ namespace Australian_Rules_Football_Scoreboard
                 var withBlock1 = m_oRemoteBoxSuperGoalsHChange;
                 object argvalue1 = m_oSuperGoalsHRemote;
                 withBlock1.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue1);
-                m_oSuperGoalsHRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue1;
+                m_oSuperGoalsHRemote = (MD.HttpRemote.RemoteNumber)argvalue1;
             }
 
             m_oRemoteBoxBehindsHChange.Title = "Home Behinds";
@@ -474,7 +474,7 @@ namespace Australian_Rules_Football_Scoreboard
                 var withBlock2 = m_oRemoteBoxBehindsHChange;
                 object argvalue2 = m_oBehindsHRemote;
                 withBlock2.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue2);
-                m_oBehindsHRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue2;
+                m_oBehindsHRemote = (MD.HttpRemote.RemoteNumber)argvalue2;
             }
 
             m_oRemoteBoxGoalsVChange.Title = "Visitor Goals";
@@ -482,7 +482,7 @@ namespace Australian_Rules_Football_Scoreboard
                 var withBlock3 = m_oRemoteBoxGoalsVChange;
                 object argvalue3 = m_oGoalsVRemote;
                 withBlock3.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue3);
-                m_oGoalsVRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue3;
+                m_oGoalsVRemote = (MD.HttpRemote.RemoteNumber)argvalue3;
             }
 
             m_oRemoteBoxSuperGoalsVChange.Title = "Visitor Super Goals";
@@ -490,7 +490,7 @@ namespace Australian_Rules_Football_Scoreboard
                 var withBlock4 = m_oRemoteBoxSuperGoalsVChange;
                 object argvalue4 = m_oSuperGoalsVRemote;
                 withBlock4.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue4);
-                m_oSuperGoalsVRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue4;
+                m_oSuperGoalsVRemote = (MD.HttpRemote.RemoteNumber)argvalue4;
             }
 
             m_oRemoteBoxBehindsVChange.Title = "Visitor Behinds";
@@ -498,7 +498,7 @@ namespace Australian_Rules_Football_Scoreboard
                 var withBlock5 = m_oRemoteBoxBehindsVChange;
                 object argvalue5 = m_oBehindsVRemote;
                 withBlock5.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue5);
-                m_oBehindsVRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue5;
+                m_oBehindsVRemote = (MD.HttpRemote.RemoteNumber)argvalue5;
             }
 
             m_oRemoteBoxPeriodChange.Title = "Period";
@@ -506,7 +506,7 @@ namespace Australian_Rules_Football_Scoreboard
                 var withBlock6 = m_oRemoteBoxPeriodChange;
                 object argvalue6 = m_oPeriodRemote;
                 withBlock6.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue6);
-                m_oPeriodRemote = (GALRARIX.HttpRemote.RemoteNumber)argvalue6;
+                m_oPeriodRemote = (MD.HttpRemote.RemoteNumber)argvalue6;
             }
 
             m_oRemoteBoxClocksChange.Title = "Clocks";
@@ -526,7 +526,7 @@ namespace Australian_Rules_Football_Scoreboard
             m_oRemoteBoxBehindsHSet.Title = "Home Behinds";
             {
                 var withBlock7 = m_oRemoteBoxBehindsHSet;
-                GALRARIX.HttpRemote.RemoteNumber argoSetNumber = m_oBehindsHRemote;
+                MD.HttpRemote.RemoteNumber argoSetNumber = m_oBehindsHRemote;
                 withBlock7.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber, 50);
                 m_oBehindsHRemote = argoSetNumber;
             }
@@ -534,7 +534,7 @@ namespace Australian_Rules_Football_Scoreboard
             m_oRemoteBoxBehindsVSet.Title = "Visitor Behinds";
             {
                 var withBlock8 = m_oRemoteBoxBehindsVSet;
-                GALRARIX.HttpRemote.RemoteNumber argoSetNumber1 = m_oBehindsVRemote;
+                MD.HttpRemote.RemoteNumber argoSetNumber1 = m_oBehindsVRemote;
                 withBlock8.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber1, 50);
                 m_oBehindsVRemote = argoSetNumber1;
             }
@@ -542,7 +542,7 @@ namespace Australian_Rules_Football_Scoreboard
             m_oRemoteBoxPeriodSet.Title = "Period";
             {
                 var withBlock9 = m_oRemoteBoxPeriodSet;
-                GALRARIX.HttpRemote.RemoteNumber argoSetNumber2 = m_oPeriodRemote;
+                MD.HttpRemote.RemoteNumber argoSetNumber2 = m_oPeriodRemote;
                 withBlock9.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber2, 50);
                 m_oPeriodRemote = argoSetNumber2;
             }
@@ -550,7 +550,7 @@ namespace Australian_Rules_Football_Scoreboard
             m_oRemoteBoxPeriodTimeSet.Title = "Period Time";
             {
                 var withBlock10 = m_oRemoteBoxPeriodTimeSet;
-                GALRARIX.HttpRemote.RemoteTime argoSetTime = m_oPeriodTimeRemote;
+                MD.HttpRemote.RemoteTime argoSetTime = m_oPeriodTimeRemote;
                 withBlock10.Content = BuildTimeSetBoxContent(ref argoSetTime);
                 m_oPeriodTimeRemote = argoSetTime;
             }
@@ -558,7 +558,7 @@ namespace Australian_Rules_Football_Scoreboard
             m_oRemoteBoxRunningTimeSet.Title = "Running Time";
             {
                 var withBlock11 = m_oRemoteBoxRunningTimeSet;
-                GALRARIX.HttpRemote.RemoteTime argoSetTime1 = m_oRunningTimeRemote;
+                MD.HttpRemote.RemoteTime argoSetTime1 = m_oRunningTimeRemote;
                 withBlock11.Content = BuildTimeSetBoxContent(ref argoSetTime1);
                 m_oRunningTimeRemote = argoSetTime1;
             }
@@ -568,10 +568,10 @@ namespace Australian_Rules_Football_Scoreboard
         {
             string argContent = My.Resources.Resources.index;
             string argExtension = ".html";
-            m_oRemoteServer.set_PageBinding("/", new GALRARIX.HttpRemote.PageBindingContent(ref argContent, ref argExtension));
+            m_oRemoteServer.set_PageBinding("/", new MD.HttpRemote.PageBindingContent(ref argContent, ref argExtension));
         }
 
-        internal void RemoteConfigureOptionStore(ref GALRARIX.Options.OptionStore RemoteOptions)
+        internal void RemoteConfigureOptionStore(ref MD.Options.OptionStore RemoteOptions)
         {
             RemoteOptions.TextAdd("RemoteUsername", "", "");
             RemoteOptions.TextAdd("RemotePassword", "", "");
@@ -581,7 +581,7 @@ namespace Australian_Rules_Football_Scoreboard
             RemoteOptions.TextAdd("RemoteRunning", Conversions.ToString(false), "");
         }
 
-        internal void RemoteConfigureServerFromOptions(ref GALRARIX.HttpRemote.HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions)
+        internal void RemoteConfigureServerFromOptions(ref MD.HttpRemote.HttpRemoteServer RemoteServer, ref MD.Options.OptionStore RemoteOptions)
         {
             RemoteServer.BasicAuthUsername = RemoteOptions.get_Text("RemoteUsername");
             RemoteServer.BasicAuthPassword = RemoteOptions.get_Text("RemotePassword");
@@ -590,7 +590,7 @@ namespace Australian_Rules_Football_Scoreboard
             RemoteServer.Port = Conversions.ToInteger(RemoteOptions.get_Text("RemotePort"));
         }
 
-        internal void RemoteSetServerRunning(bool Running, ref GALRARIX.HttpRemote.HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions, ref string ProgramName)
+        internal void RemoteSetServerRunning(bool Running, ref MD.HttpRemote.HttpRemoteServer RemoteServer, ref MD.Options.OptionStore RemoteOptions, ref string ProgramName)
         {
             RemoteServer.Running = Running;
             RemoteOptions.set_Text("RemoteRunning", Conversions.ToString(RemoteServer.Running));
@@ -614,8 +614,8 @@ namespace Australian_Rules_Football_Scoreboard
                 }
                 else
                 {
-                    withBlock["SuperGoalsHomeChange"] = new GALRARIX.HttpRemote.RemoteContentHtml();
-                    withBlock["SuperGoalsVisitorChange"] = new GALRARIX.HttpRemote.RemoteContentHtml();
+                    withBlock["SuperGoalsHomeChange"] = new MD.HttpRemote.RemoteContentHtml();
+                    withBlock["SuperGoalsVisitorChange"] = new MD.HttpRemote.RemoteContentHtml();
                 }
                 withBlock["PeriodChange"] = m_oRemoteBoxPeriodChange;
                 withBlock["ClocksChange"] = m_oRemoteBoxClocksChange;

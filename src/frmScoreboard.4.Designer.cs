@@ -39,25 +39,25 @@ namespace Australian_Rules_Football_Scoreboard
 			m_sPrevSelectedDisplayScreen = "";
 
 			string sRemoteName = "GoalsHome";
-			m_oGoalsHRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref hGoalsH);
+			m_oGoalsHRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref _hGoalsH);
 			sRemoteName = "GoalsVisitor";
-			m_oGoalsVRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref hGoalsV);
+			m_oGoalsVRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref _hGoalsV);
 			sRemoteName = "SuperGoalsHome";
-			m_oSuperGoalsHRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref hSuperGoalsH);
+			m_oSuperGoalsHRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref _hSuperGoalsH);
 			sRemoteName = "SuperGoalsVisitor";
-			m_oSuperGoalsVRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref hSuperGoalsV);
+			m_oSuperGoalsVRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref _hSuperGoalsV);
 			sRemoteName = "BehindsHome";
-			m_oBehindsHRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref hBehindsH);
+			m_oBehindsHRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref _hBehindsH);
 			sRemoteName = "BehindsVisitor";
-			m_oBehindsVRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref hBehindsV);
+			m_oBehindsVRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref _hBehindsV);
 			sRemoteName = "Period";
-			m_oPeriodRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref hPeriod);
+			m_oPeriodRemote = new MD.HttpRemote.RemoteNumber(ref sRemoteName, ref _hPeriod);
 			sRemoteName = "PeriodTime";
-			m_oPeriodTimeRemote = new MD.HttpRemote.RemoteTime(ref sRemoteName, ref hPeriodTime);
+			m_oPeriodTimeRemote = new MD.HttpRemote.RemoteTime(ref sRemoteName, ref _hPeriodTime);
 			sRemoteName = "PeriodTimeStartStop";
 			m_oPeriodTimeStartStopRemote = new MD.HttpRemote.RemoteButton(ref sRemoteName);
 			sRemoteName = "RunningTime";
-			m_oRunningTimeRemote = new MD.HttpRemote.RemoteTime(ref sRemoteName, ref hRunningTime);
+			m_oRunningTimeRemote = new MD.HttpRemote.RemoteTime(ref sRemoteName, ref _hRunningTime);
 			sRemoteName = "PlayStart";
 			m_oPlayStartRemote = new MD.HttpRemote.RemoteButton(ref sRemoteName);
 			sRemoteName = "UmpireEnters";
@@ -440,10 +440,10 @@ namespace Australian_Rules_Football_Scoreboard
 			MD.Common.MediaPlayer mpVideoPlaying;
 			switch (modScoreboard.GetOutputScreen())
 			{
-				case 1:
+				case modScoreboard.OutputScreenEnum.SmallLandscape:
 					mpVideoPlaying = My.MyProject.Forms.frmSB128x64.mpVideo;
 					break;
-				case 2:
+				case modScoreboard.OutputScreenEnum.SmallPortrait:
 					mpVideoPlaying = My.MyProject.Forms.frmSB160x224.mpVideo;
 					break;
 				default:

@@ -4,31 +4,14 @@ using MD.FootyCOM;
 using GALRARIX.LED;
 using System.Drawing;
 using System.Windows.Forms;
-using MD.Graphics;
 using System.Security.Cryptography;
 using System.ComponentModel;
 using System.IO.Ports;
 
 namespace Australian_Rules_Football_Scoreboard
 {
-	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class frmScoreboard : System.Windows.Forms.Form
 	{
-		//Form overrides dispose to clean up the component list.
-		[System.Diagnostics.DebuggerNonUserCode()]
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing) {
-				if ((components != null)) {
-					components.Dispose();
-				}
-			}
-			base.Dispose(disposing);
-		}
-
-		//Required by the Windows Form Designer
-		private System.ComponentModel.IContainer components;
-
 		//NOTE: The following procedure is required by the Windows Form Designer
 		//It can be modified using the Windows Form Designer.  
 		//Do not modify it using the code editor.

@@ -102,6 +102,14 @@ namespace Australian_Rules_Football_Scoreboard
 		/// Same purpose as m_SettingRunningTime, for the period clock.
 		/// </summary>
 		private bool m_SettingPeriodTime;
+		private bool m_LastRunningState;
+		private System.TimeSpan m_LastPeriodTime;
+		private long m_iBreakSecondsLast;
+		private bool m_LastHRT_WarningShown;
+		private bool m_LastHRT_ShotShown;
+		private bool dg;
+		private long db;
+		private long df;
 
 		[AccessedThroughProperty("m_oRemoteServer")]
 		private MD.HttpRemote.HttpRemoteServer _m_oRemoteServer;

@@ -207,7 +207,8 @@ internal static class modScoreboard {
     {
         NotSet = 0,
         Period,
-        Umpire
+        Umpire,
+        Break
     }
 
     /// <summary>

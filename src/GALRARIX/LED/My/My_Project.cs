@@ -7,7 +7,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.MyServices.Internal;
 
-namespace GALRARIX.LED.My
+namespace Australian_Rules_Football_Scoreboard.My
 {
     /// <summary>
     /// ServerComputer gives My.Computer its FileSystem helper, used here to split a file name from
@@ -26,11 +26,11 @@ namespace GALRARIX.LED.My
 
     [global::Microsoft.VisualBasic.HideModuleName()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
-    internal static class MyProject
+    internal static partial class MyProject
     {
 
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Computer")]
-        internal static global::GALRARIX.LED.My.MyComputer Computer
+        internal static global::Australian_Rules_Football_Scoreboard.My.MyComputer Computer
         {
             [DebuggerHidden]
             get

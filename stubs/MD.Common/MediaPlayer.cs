@@ -1,0 +1,93 @@
+// Plain stand-in for the media player control: draws the playing file's name; a click by the operator ends the playing.
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace MD.Common
+{
+    public class MediaPlayer : Control
+    {
+        public delegate void MediaEndedEventHandler(object sender, EventArgs e);
+
+        /// <summary>
+        /// Raised when playing reaches the end of the media (here: the operator clicks the player),
+        /// not when StopPlayback is called.
+        /// </summary>
+        public event MediaEndedEventHandler MediaEnded;
+
+        private string m_URL = "";
+        private bool m_Playing;
+        private double m_Position;
+
+        public MediaPlayer()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            BackColor = Color.Black;
+            ForeColor = Color.White;
+        }
+
+        /// <summary>
+        /// The media file to play.
+        /// </summary>
+        public string URL
+        {
+            get { return m_URL; }
+            set
+            {
+                m_URL = value ?? "";
+                m_Position = 0d;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// True starts the media again from the beginning each time it ends, instead of ending.
+        /// </summary>
+        public bool LoopMedia { get; set; }
+
+        /// <summary>
+        /// Playing position in seconds.
+        /// </summary>
+        public double Position
+        {
+            get { return m_Position; }
+            set { m_Position = value; }
+        }
+
+        public void Play()
+        {
+            m_Playing = m_URL != "";
+            Invalidate();
+        }
+
+        public void StopPlayback()
+        {
+            m_Playing = false;
+            m_Position = 0d;
+            Invalidate();
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (!m_Playing)
+                return;
+            m_Position = 0d;
+            if (LoopMedia)
+                return;
+            m_Playing = false;
+            Invalidate();
+            MediaEnded?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!m_Playing)
+                return;
+            TextRenderer.DrawText(e.Graphics, Path.GetFileName(m_URL.Replace('\\', '/')), Font, ClientRectangle, ForeColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+    }
+}

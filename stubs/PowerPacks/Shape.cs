@@ -1,0 +1,28 @@
+// Working replacement for the Microsoft.VisualBasic.PowerPacks library: a shape drawn by a ShapeContainer.
+using System.Drawing;
+
+namespace Microsoft.VisualBasic.PowerPacks
+{
+    public abstract class Shape
+    {
+        public string Name { get; set; }
+
+        /// <summary>
+        /// The container that draws this shape; set when the shape is added to its Shapes.
+        /// </summary>
+        internal ShapeContainer Parent { get; set; }
+
+        /// <summary>
+        /// Draws the shape in the container's client coordinates.
+        /// </summary>
+        protected internal abstract void Draw(Graphics graphics);
+
+        /// <summary>
+        /// Has the container draw the shape again.
+        /// </summary>
+        protected void Redraw()
+        {
+            Parent?.Invalidate();
+        }
+    }
+}
