@@ -156,7 +156,7 @@ namespace Australian_Rules_Football_Scoreboard
 
             if (m_HideOtherTabs)
             {
-                foreach (System.Windows.Forms.TabPage Tab in tcTabs.TabPages)
+                foreach (System.Windows.Forms.TabPage Tab in new System.Collections.ArrayList(tcTabs.TabPages))
                 {
                     bool keep = false;
                     if (m_lDefaultTab == modScoreboard.OptionsActiveTab.TimeSettings)
