@@ -31,11 +31,16 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                     Controller.btnPeriodPlus1.PerformClick();
                 });
 
+                // Each small screen is chosen from the large one, and the large one chosen again after it.
                 SetOptions(d => d.rdbDisplayScreenSmallLandscape.Checked = true);
                 Ui(() => Controller.btnBehindsHPlus1.PerformClick());
                 Assert.Equal(new[] { false, true, false }, Ui(() => new[] { Scoreboard.Visible, Small.Visible, Portrait.Visible }));
                 Assert.Equal(new[] { "2", "1", "13", "0", "1", "1", "2" }, Ui(() => new[] { Small.lednGoalsH.Text, Small.lednBehindsH.Text,
                     Small.lednPointsH.Text, Small.lednGoalsV.Text, Small.lednBehindsV.Text, Small.lednPointsV.Text, Small.lednPeriod.Text }));
+                Assert.Equal("1", Stored("Text", "ShowSmallOutputScreen"));
+
+                SetOptions(d => d.rdbDisplayScreenLargeLandscape.Checked = true);
+                Assert.Equal(new[] { true, false, false }, Ui(() => new[] { Scoreboard.Visible, Small.Visible, Portrait.Visible }));
 
                 SetOptions(d => d.rdbDisplayScreenSmallPortrait.Checked = true);
                 Ui(() => Controller.btnGoalsVPlus1.PerformClick());
