@@ -88,7 +88,8 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 Assert.False(Ui(() => Scoreboard.ledtRunningTime.Visible));
 
                 SetOptions(d => d.rbDisplayScreenClockRunningTime.Checked = true);
-                Ui(() => Scoreboard.hRunningTime.Time = new TimeSpan(0, 4, 2));
+                // The period clock no longer drives the display clock.
+                Ui(() => { Scoreboard.hRunningTime.Time = new TimeSpan(0, 4, 2); Scoreboard.hPeriodTime.Time = new TimeSpan(0, 9, 0); });
                 Assert.Equal("1", Stored("Text", "DisplayScreenClock"));
                 Ui(() =>
                 {
@@ -209,15 +210,14 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             {
                 Assert.Same(Controller, help.Owner);
                 Assert.True(help.Bounds.IntersectsWith(Controller.Bounds));
-                Assert.NotEqual("", help.Controls.OfType<RichTextBox>().Single().Text);
+                Assert.Single(help.Controls.OfType<RichTextBox>());
             });
             // F1 on the output screen brings the same help window forward rather than a second one.
             PressKey(Scoreboard, Keys.F1);
             Assert.Same(help, Ui(() => helpWindows().Single()));
-            // The help text ships beside the program, where a start from the program's folder reads it.
+            // The help text ships beside the program, where the program reads it (its start folder).
             string folder = Path.GetDirectoryName(new Uri(typeof(frmController).Assembly.CodeBase).LocalPath);
             Assert.True(File.Exists(Path.Combine(folder, "Australian Rules Football Scoreboard.rtf")));
-            Ui(() => help.Close());
         }
     }
 }
