@@ -14,10 +14,16 @@ namespace MD.Common
         public bool IsLooping { get; private set; }
 
         /// <summary>
+        /// How many times it was asked to play (PlayOnce or PlayLooping).
+        /// </summary>
+        public int TimesPlayed { get; private set; }
+
+        /// <summary>
         /// Plays the sound once, ending any loop.
         /// </summary>
         public void PlayOnce()
         {
+            TimesPlayed++;
             IsLooping = false;
         }
 
@@ -26,6 +32,7 @@ namespace MD.Common
         /// </summary>
         public void PlayLooping()
         {
+            TimesPlayed++;
             IsLooping = true;
         }
 

@@ -1,0 +1,374 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MD.Common;
+using Microsoft.Win32;
+using Xunit;
+using static Australian_Rules_Football_Scoreboard.Tests.ProgramFixture;
+
+namespace Australian_Rules_Football_Scoreboard.Tests
+{
+    /// <summary>
+    /// The clocks, Time On, field entries, the buzzer and the sounds. Each test starts from a new game
+    /// with the game log on in a folder of its own, and leaves the clocks stopped and Time On as it was.
+    /// </summary>
+    [Collection("Program")]
+    public class ClockTests : IDisposable
+    {
+        private static readonly string[] s_LogOptions = { "RecordActions", "RecordActionsFolder", "GameName" };
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "scoreboard-clocks-" + Guid.NewGuid().ToString("N"));
+        private readonly string[] m_LogOptionsBefore;
+        private readonly CheckState m_TimeOnBefore;
+
+        public ClockTests()
+        {
+            Directory.CreateDirectory(m_Folder);
+            m_TimeOnBefore = Ui(() => Controller.chkTimeOn.CheckState);
+            m_LogOptionsBefore = Ui(() => s_LogOptions.Select(n => modScoreboard.SBOptions.get_Text(n)).ToArray());
+            SetLogOptions("1", m_Folder, "Clocks");
+            StopClocksAndStartANewGame();
+        }
+
+        public void Dispose()
+        {
+            Ui(() => Controller.chkTimeOn.CheckState = m_TimeOnBefore);
+            SetLogOptions(m_LogOptionsBefore);
+            StopClocksAndStartANewGame();
+            Directory.Delete(m_Folder, true);
+        }
+
+        private static void SetLogOptions(params string[] values) => Ui(() =>
+        {
+            for (int i = 0; i < s_LogOptions.Length; i++)
+                modScoreboard.SBOptions.set_Text(s_LogOptions[i], values[i]);
+            Controller.ApplyOptions();
+        });
+
+        private static void StopClocksAndStartANewGame() => Ui(() =>
+        {
+            Scoreboard.hRunningTime.Running = false;
+            Scoreboard.hPeriodTime.Running = false;
+            Scoreboard.NewGame();
+        });
+
+        private string Log()
+        {
+            string log = Path.Combine(m_Folder, "Clocks.txt");
+            return File.Exists(log) ? File.ReadAllText(log) : "";
+        }
+
+        private static void Click(Button button) => Ui(() => button.PerformClick());
+
+        private static void SetTime(MD.Options.TimeSelect selector, Button set, TimeSpan time) => Ui(() =>
+        {
+            selector.Time = time;
+            set.PerformClick();
+        });
+
+        private static void TimeOn(bool on) => Ui(() => Controller.chkTimeOn.Checked = on);
+
+        private static string StoredTimeOn() =>
+            (string)Registry.CurrentUser.OpenSubKey(@"Software\" + ProgramName + @"\Text").GetValue("TimeOn");
+
+        private static string Text(Control led) => Ui(() => led.Text);
+
+        private static bool PeriodRunning => Ui(() => Scoreboard.hPeriodTime.Running);
+        private static bool RunningRunning => Ui(() => Scoreboard.hRunningTime.Running);
+
+        /// <summary>The output screen's sound (its ps* field), as the sound device stand-in sees it.</summary>
+        private static PlaySound Sound(string field) =>
+            (PlaySound)typeof(frmScoreboard).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Scoreboard);
+
+        private static int Played(string field) => Ui(() => Sound(field).TimesPlayed);
+
+        /// <summary>Lets the period clock run out from a tenth of a second, as at the end of a quarter.</summary>
+        private static void RunOutPeriod()
+        {
+            Ui(() =>
+            {
+                Scoreboard.hPeriodTime.Time = TimeSpan.FromMilliseconds(100);
+                if (!Scoreboard.hPeriodTime.Running)
+                    Scoreboard.PeriodClockStartStop();
+            });
+            WaitUntil(() => Ui(() => !Scoreboard.hPeriodTime.Running && Scoreboard.hPeriodTime.Time == TimeSpan.Zero), 5);
+        }
+
+        /// <summary>Sets the running clock (as it times a break) and lets the clocks tick past that time.</summary>
+        private static void BreakAt(int minutes, int seconds, int milliseconds = 0)
+        {
+            Ui(() => Scoreboard.hRunningTime.Time = new TimeSpan(0, 0, minutes, seconds, milliseconds));
+            Thread.Sleep(400);
+        }
+
+        [Fact]
+        public void PlayStartRunsBothClocksAndPeriodStartStopStopsAndStartsThePeriodClock()
+        {
+            Click(Controller.btnPlayStart);
+            Assert.True(RunningRunning && PeriodRunning);
+            Assert.Equal("0:00", Text(Controller.ledtRunningTime));
+            Assert.Equal("20:00", Text(Controller.ledtPeriodTime));
+            WaitUntil(() => Text(Scoreboard.ledtRunningTime) == "0:01", 3);
+            Assert.Equal("19:59", Text(Scoreboard.ledtPeriodTime));
+
+            PressKey(Controller, Keys.S);
+            Assert.False(PeriodRunning);
+            Assert.True(RunningRunning);
+            Click(Controller.btnPeriodTimeStartStop);
+            Assert.True(PeriodRunning);
+            string log = Log();
+            Assert.Contains("Play Start Times", log);
+            Assert.Contains("Period Time Stop", log);
+            Assert.Contains("Period Time Start", log);
+
+            Func<string> now = () => ((DateTime.Now.Hour + 11) % 12 + 1).ToString().PadLeft(2) + ":" + DateTime.Now.Minute.ToString("00");
+            WaitUntil(() => Text(Scoreboard.ledtTimeOfDay) == now() && Text(Controller.ledtTimeOfDay) == now(), 2);
+        }
+
+        [Fact]
+        public void AtZeroTheQuarterEndsWithTheBuzzerAndTheBreakIsTimedUntilPlayStartsAgain()
+        {
+            int buzzer = Played("psEndOfPeriodBuzzer");
+            Click(Controller.btnPlayStart);
+            SetTime(Controller.tsPeriodTime, Controller.btnPeriodTime, TimeSpan.FromSeconds(1));
+            WaitUntil(() => Text(Controller.lblRunningMode) == "Qtr Break Time", 5);
+
+            Assert.Equal(buzzer + 1, Played("psEndOfPeriodBuzzer"));
+            Assert.Equal("0:00", Text(Controller.ledtPeriodTime));
+            Assert.True(RunningRunning);
+            Assert.True(Ui(() => Scoreboard.hRunningTime.Time < TimeSpan.FromSeconds(1)));
+            Assert.True(Ui(() => Controller.btnPlayStart.Enabled));
+            Assert.Contains("***QUARTER 1 END", Log());
+
+            PressKey(Controller, Keys.C);
+            Assert.Equal("2", Text(Scoreboard.lednPeriod));
+            Assert.Equal("Quarter Time", Text(Controller.lblRunningMode));
+            Assert.Equal("20:00", Text(Controller.ledtPeriodTime));
+            Assert.Contains("***END OF BREAK", Log());
+        }
+
+        [Fact]
+        public void SetButtonsSetTheClocksAndWithTimeOnOffTheOtherClockFollows()
+        {
+            TimeOn(false);
+            Click(Controller.btnPlayStart);
+            PressKey(Controller, Keys.S);
+            SetTime(Controller.tsRunningTime, Controller.btnRunningTime, new TimeSpan(0, 5, 0));
+            Assert.Equal("5:00", Text(Controller.ledtRunningTime));
+            Assert.Equal("15:00", Text(Controller.ledtPeriodTime));
+            SetTime(Controller.tsPeriodTime, Controller.btnPeriodTime, new TimeSpan(0, 12, 0));
+            Assert.Equal("12:00", Text(Scoreboard.ledtPeriodTime));
+            Assert.Equal("8:00", Text(Scoreboard.ledtRunningTime));
+            Assert.Contains("Running Time Changed", Log());
+            Assert.Contains("Period Time Changed", Log());
+
+            TimeOn(true);
+            SetTime(Controller.tsRunningTime, Controller.btnRunningTime, new TimeSpan(0, 9, 30));
+            Assert.Equal("9:30", Text(Controller.ledtRunningTime));
+            Assert.Equal("12:00", Text(Controller.ledtPeriodTime));
+        }
+
+        [Fact]
+        public void TimeOnIsSavedShowsOnOrOffAndAScoreStopsThePeriodClock()
+        {
+            TimeOn(false);
+            Ui(() => Invoke(Controller.chkTimeOn, "OnClick", EventArgs.Empty));
+            Assert.Equal("On", Text(Controller.lblTimeOn));
+            Assert.Equal("1", StoredTimeOn());
+            Click(Controller.btnPlayStart);
+            Click(Controller.btnGoalsHPlus1);
+            Assert.False(PeriodRunning);
+            Assert.True(RunningRunning);
+
+            Ui(() => Invoke(Controller.chkTimeOn, "OnClick", EventArgs.Empty));
+            Assert.Equal("Off", Text(Controller.lblTimeOn));
+            Assert.Equal("0", StoredTimeOn());
+            PressKey(Controller, Keys.S);
+            Click(Controller.btnGoalsHPlus1);
+            Assert.True(PeriodRunning);
+
+            // The same check box in Options.
+            UiBegin(() => Controller.btnOptions.PerformClick());
+            frmOptions options = WaitForForm<frmOptions>();
+            Ui(() =>
+            {
+                options.chkTimeOn.Checked = true;
+                options.btnOk.PerformClick();
+            });
+            WaitUntil(() => options.IsDisposed, 5);
+            Assert.Equal("On", Text(Controller.lblTimeOn));
+            Assert.True(Ui(() => Controller.chkTimeOn.Checked));
+            Assert.Equal("1", StoredTimeOn());
+        }
+
+        [Fact]
+        public void FieldEntriesAreLoggedAndTheUmpireStartsThePeriodClockCountingUp()
+        {
+            Click(Controller.btnUmpireEnters);
+            Assert.Equal("Umpire Time", Text(Controller.lblPeriodMode));
+            Assert.Equal("0:00", Text(Controller.ledtPeriodTime));
+            WaitUntil(() => Text(Controller.ledtPeriodTime) == "0:01", 3);
+            Assert.False(Ui(() => Controller.btnUmpireEnters.Enabled));
+            PressKey(Controller, Keys.H);
+            PressKey(Controller, Keys.V);
+            string log = Log();
+            Assert.Contains("***UMPIRE ENTERS", log);
+            Assert.Contains("***HOME TEAM ENTERS", log);
+            Assert.Contains("***VISITOR TEAM ENTERS", log);
+        }
+
+        [Fact]
+        public void TheBuzzerLoopsWhileItsKeyIsHeldAndTheConfiguredSoundsPlayAtEachEvent()
+        {
+            PlaySound buzzer = Ui(() => Sound("psBuzzer"));
+            int buzzed = Played("psBuzzer");
+            Ui(() => Invoke(Controller, "OnKeyDown", new KeyEventArgs(Keys.B)));
+            Ui(() => Invoke(Controller, "OnKeyDown", new KeyEventArgs(Keys.B)));
+            Assert.True(Ui(() => buzzer.IsLooping));
+            Assert.Equal(buzzed + 1, Played("psBuzzer"));
+            Ui(() => Invoke(Controller, "OnKeyUp", new KeyEventArgs(Keys.B)));
+            Assert.False(Ui(() => buzzer.IsLooping));
+
+            int start = Played("psPeriodStart"), stop = Played("psPeriodStop"), end = Played("psEndOfPeriodBuzzer");
+            Click(Controller.btnPlayStart);
+            Assert.Equal(start + 1, Played("psPeriodStart"));
+            PressKey(Controller, Keys.S);
+            Assert.Equal(stop + 1, Played("psPeriodStop"));
+            PressKey(Controller, Keys.S);
+            Assert.Equal(start + 2, Played("psPeriodStart"));
+            RunOutPeriod();
+            Assert.Equal(end + 1, Played("psEndOfPeriodBuzzer"));
+            Assert.Equal(stop + 1, Played("psPeriodStop"));
+            Ui(() =>
+            {
+                foreach (var sound in new[] { ("Buzzer", "psBuzzer"), ("PeriodStart", "psPeriodStart"), ("PeriodStop", "psPeriodStop"),
+                    ("EndOfPeriod", "psEndOfPeriodBuzzer"), ("EndOfBreak", "psBreak") })
+                    Assert.Equal(modScoreboard.SBOptions.get_Sound(sound.Item1), Sound(sound.Item2).SoundLocation);
+            });
+        }
+
+        [Fact]
+        public void EachQuarterEndsInItsOwnBreakAndTheFourthLogsTheFullTimeScore()
+        {
+            string[] breaks = { "Qtr Break Time", "Half Break Time", "Qtr Break Time" };
+            Click(Controller.btnBehindsHPlus1);
+            for (int quarter = 1; quarter <= 4; quarter++)
+            {
+                Click(Controller.btnPlayStart);
+                Assert.Equal(quarter.ToString(), Text(Controller.lednPeriod));
+                RunOutPeriod();
+                Assert.Contains("***QUARTER " + quarter + " END", Log());
+                if (quarter < 4)
+                {
+                    Assert.Equal(breaks[quarter - 1], Text(Controller.lblRunningMode));
+                    Assert.True(RunningRunning);
+                }
+            }
+            Assert.Equal("Quarter Time", Text(Controller.lblRunningMode));
+            Assert.False(RunningRunning || Ui(() => Controller.btnPlayStart.Enabled));
+            // A period clock at zero does not start again, nor the running clock with it.
+            PressKey(Controller, Keys.S);
+            Assert.False(PeriodRunning || RunningRunning);
+            string log = Log();
+            Assert.Contains("***FULL TIME SCORE*** Home Team 0: 1: 1\tVisitor Team 0: 0: 0", log);
+            Assert.Single(log.Split('\n').Where(l => l.Contains("FULL TIME")));
+        }
+
+        [Fact]
+        public void TheBreakWarningAndLengthSoundOnceEachAtTheTimesOfTheQuarterOrHalfBreak()
+        {
+            Click(Controller.btnPlayStart);
+            RunOutPeriod();
+            int played = Played("psBreak");
+            BreakAt(2, 59);
+            Assert.Equal(played, Played("psBreak"));
+            BreakAt(3, 0, 100);
+            Assert.Equal(played + 1, Played("psBreak"));
+            BreakAt(5, 0, 100);
+            Assert.Equal(played + 2, Played("psBreak"));
+            BreakAt(5, 1);
+            Assert.Equal(played + 2, Played("psBreak"));
+
+            Click(Controller.btnPlayStart);
+            RunOutPeriod();
+            Assert.Equal("Half Break Time", Text(Controller.lblRunningMode));
+            BreakAt(11, 59);
+            Assert.Equal(played + 2, Played("psBreak"));
+            BreakAt(12, 0, 100);
+            Assert.Equal(played + 3, Played("psBreak"));
+            BreakAt(15, 0, 100);
+            Assert.Equal(played + 4, Played("psBreak"));
+            BreakAt(15, 1);
+            Assert.Equal(played + 4, Played("psBreak"));
+        }
+
+        [Fact]
+        public void TimeOnStopsThePeriodClockOnAnyScoreButNotOnACorrection()
+        {
+            TimeOn(true);
+            Click(Controller.btnPlayStart);
+            Click(Controller.btnBehindsVPlus1);
+            Assert.False(PeriodRunning);
+            PressKey(Controller, Keys.S);
+            PressKey(Controller, Keys.F5);
+            Assert.False(PeriodRunning);
+            PressKey(Controller, Keys.S);
+            Click(Controller.btnGoalsHMinus1);
+            Click(Controller.btnBehindsVMinus1);
+            Assert.True(PeriodRunning);
+            PressKey(Controller, Keys.F8);
+            Assert.False(PeriodRunning);
+        }
+
+        [Fact]
+        public void TheClocksStartAndStopOnlyAsEachClockModeAllows()
+        {
+            // Before play: S does nothing and the clock buttons are off.
+            PressKey(Controller, Keys.S);
+            Assert.False(PeriodRunning || RunningRunning);
+            Assert.False(Ui(() => Controller.btnRunningTime.Enabled || Controller.btnPeriodTime.Enabled || Controller.btnPeriodTimeStartStop.Enabled));
+
+            // In play: C does not reset the clocks, and starting the period clock starts the running clock too.
+            Click(Controller.btnPlayStart);
+            Assert.False(Ui(() => Controller.btnPlayStart.Enabled));
+            PressKey(Controller, Keys.S);
+            SetTime(Controller.tsRunningTime, Controller.btnRunningTime, new TimeSpan(0, 3, 0));
+            Ui(() => Scoreboard.hRunningTime.Running = false);
+            PressKey(Controller, Keys.C);
+            Assert.Equal("3:00", Text(Controller.ledtRunningTime));
+            PressKey(Controller, Keys.S);
+            Assert.True(PeriodRunning && RunningRunning);
+
+
+            // In the break: S does nothing, and in umpire time (before play) neither.
+            StopClocksAndStartANewGame();
+            Click(Controller.btnPlayStart);
+            RunOutPeriod();
+            PressKey(Controller, Keys.S);
+            Assert.False(PeriodRunning);
+            Assert.False(Ui(() => Controller.btnPeriodTimeStartStop.Enabled));
+            StopClocksAndStartANewGame();
+            Click(Controller.btnUmpireEnters);
+            PressKey(Controller, Keys.S);
+            Assert.True(PeriodRunning);
+        }
+
+        [Fact]
+        public void EntriesAreIgnoredWhileTheClocksRun()
+        {
+            Click(Controller.btnPlayStart);
+            Assert.False(Ui(() => Controller.btnUmpireEnters.Enabled || Controller.btnHomeEnters.Enabled || Controller.btnVisitorEnters.Enabled));
+            PressKey(Controller, Keys.U);
+            PressKey(Controller, Keys.H);
+            PressKey(Controller, Keys.V);
+            Assert.Equal("Period Time", Text(Controller.lblPeriodMode));
+            Assert.DoesNotContain("ENTERS", Log());
+
+            RunOutPeriod();
+            PressKey(Controller, Keys.H);
+            Assert.Contains("***HOME TEAM ENTERS", Log());
+        }
+    }
+}
