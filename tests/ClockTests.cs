@@ -29,12 +29,18 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             m_TimeOnBefore = Ui(() => Controller.chkTimeOn.CheckState);
             m_LogOptionsBefore = Ui(() => s_LogOptions.Select(n => modScoreboard.SBOptions.get_Text(n)).ToArray());
             SetLogOptions("1", m_Folder, "Clocks");
+            CountSounds();
             StopClocksAndStartANewGame();
         }
 
         public void Dispose()
         {
             Ui(() => Controller.chkTimeOn.CheckState = m_TimeOnBefore);
+            Ui(() =>
+            {
+                for (int i = 0; i < s_Sounds.Length; i++)
+                    SoundField(s_Sounds[i]).SetValue(Scoreboard, m_SoundsBefore[i]);
+            });
             SetLogOptions(m_LogOptionsBefore);
             StopClocksAndStartANewGame();
             Directory.Delete(m_Folder, true);
@@ -78,11 +84,30 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         private static bool PeriodRunning => Ui(() => Scoreboard.hPeriodTime.Running);
         private static bool RunningRunning => Ui(() => Scoreboard.hRunningTime.Running);
 
-        /// <summary>The output screen's sound (its ps* field), as the sound device stand-in sees it.</summary>
-        private static PlaySound Sound(string field) =>
-            (PlaySound)typeof(frmScoreboard).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Scoreboard);
+        private static readonly string[] s_Sounds = { "psEndOfPeriodBuzzer", "psBuzzer", "psBreak", "psPeriodStart", "psPeriodStop" };
+        private PlaySound[] m_SoundsBefore;
 
-        private static int Played(string field) => Ui(() => Sound(field).TimesPlayed);
+        /// <summary>A sound device that counts what it is asked to play.</summary>
+        private sealed class CountingSound : PlaySound
+        {
+            internal int TimesPlayed;
+            public override void PlayOnce() { TimesPlayed++; base.PlayOnce(); }
+            public override void PlayLooping() { TimesPlayed++; base.PlayLooping(); }
+        }
+
+        private static FieldInfo SoundField(string field) => typeof(frmScoreboard).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>The output screen's sound (its ps* field).</summary>
+        private static PlaySound Sound(string field) => (PlaySound)SoundField(field).GetValue(Scoreboard);
+
+        private void CountSounds() => Ui(() =>
+        {
+            m_SoundsBefore = s_Sounds.Select(Sound).ToArray();
+            foreach (string field in s_Sounds)
+                SoundField(field).SetValue(Scoreboard, new CountingSound { SoundLocation = Sound(field).SoundLocation });
+        });
+
+        private static int Played(string field) => Ui(() => ((CountingSound)Sound(field)).TimesPlayed);
 
         /// <summary>Lets the period clock run out from a tenth of a second, as at the end of a quarter.</summary>
         private static void RunOutPeriod()

@@ -14,25 +14,18 @@ namespace MD.Common
         public bool IsLooping { get; private set; }
 
         /// <summary>
-        /// How many times it was asked to play (PlayOnce or PlayLooping).
-        /// </summary>
-        public int TimesPlayed { get; private set; }
-
-        /// <summary>
         /// Plays the sound once, ending any loop.
         /// </summary>
-        public void PlayOnce()
+        public virtual void PlayOnce()
         {
-            TimesPlayed++;
             IsLooping = false;
         }
 
         /// <summary>
         /// Plays the sound over and over until StopPlaying.
         /// </summary>
-        public void PlayLooping()
+        public virtual void PlayLooping()
         {
-            TimesPlayed++;
             IsLooping = true;
         }
 
