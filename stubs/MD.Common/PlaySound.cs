@@ -16,7 +16,7 @@ namespace MD.Common
         /// <summary>
         /// Plays the sound once, ending any loop.
         /// </summary>
-        public void PlayOnce()
+        public virtual void PlayOnce()
         {
             IsLooping = false;
         }
@@ -24,7 +24,7 @@ namespace MD.Common
         /// <summary>
         /// Plays the sound over and over until StopPlaying.
         /// </summary>
-        public void PlayLooping()
+        public virtual void PlayLooping()
         {
             IsLooping = true;
         }
