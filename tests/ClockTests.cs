@@ -66,7 +66,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             return File.Exists(log) ? File.ReadAllText(log) : "";
         }
 
-        private static void Click(Button button) => Ui(() => button.PerformClick());
 
         private static void SetTime(MD.Options.TimeSelect selector, Button set, TimeSpan time) => Ui(() =>
         {

@@ -17,20 +17,13 @@ namespace Australian_Rules_Football_Scoreboard.Tests
     [Collection("Program")]
     public class ExitTests
     {
-        private static Form MessageBox() => Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"));
-
         [Fact]
         public void ExitAndClosingTheScreenAskAndNoKeepsTheProgramOpen()
         {
             foreach (Action close in new Action[] { () => Controller.btnExit.PerformClick(), () => Scoreboard.Close() })
             {
                 UiBegin(close);
-                Form box = null;
-                WaitUntil(() => (box = MessageBox()) != null, 10);
-                Assert.Equal("Would you like to close the scoreboard?",
-                    Ui(() => (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)));
-                Ui(() => box.Controls.OfType<Button>().Single(b => b.Text == "No").PerformClick());
-                WaitUntil(() => MessageBox() == null, 10);
+                Assert.Equal("Would you like to close the scoreboard?", AnswerMessageBox(DialogResult.No));
                 Assert.True(Ui(() => Controller.Visible && Scoreboard.Visible));
             }
         }
@@ -46,8 +39,8 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 Scoreboard.CloseScoreboard(ref e);
                 cancelled = e.Cancel;
             });
-            WaitUntil(() => cancelled.HasValue || MessageBox() != null, 10);
-            Form box = MessageBox();
+            WaitUntil(() => cancelled.HasValue || OpenMessageBox() != null, 10);
+            Form box = OpenMessageBox();
             if (box != null)
                 Ui(() => box.DialogResult = DialogResult.No);
             Assert.Null(box);

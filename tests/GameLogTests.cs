@@ -51,7 +51,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             return File.Exists(log) ? File.ReadAllLines(log).Where(l => l != "").ToArray() : new string[0];
         }
 
-        private static void Click(Button button) => Ui(() => button.PerformClick());
 
         private const string Time = @"\d{1,2}:\d\d:\d\d( [AP]M)?";
 
@@ -150,12 +149,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 Ui(() => Scoreboard.NewGame());
                 SetOptions("RecordActionsFolder", Path.Combine(Path.GetDirectoryName(log), "missing"));
                 UiBegin(() => Controller.btnGoalsHPlus1.PerformClick());
-                // The message box (Mono's MessageBoxForm keeps its text in msgbox_text) is answered with OK.
-                Form message = null;
-                WaitUntil(() => (message = OpenMessageBox()) != null, 10);
-                string text = Ui(() => (string)message.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(message));
-                Ui(() => message.DialogResult = DialogResult.OK);
-                WaitUntil(() => OpenMessageBox() == null, 10);
+                string text = AnswerMessageBox(DialogResult.OK);
 
                 Assert.StartsWith("Unable to write to game log file: ", text);
                 Assert.Equal(new[] { "1", "6" }, Ui(() => new[] { Scoreboard.lednGoalsH.Text, Scoreboard.lednPointsH.Text }));
@@ -164,11 +158,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             {
                 StopLog();
             }
-        }
-
-        private static Form OpenMessageBox()
-        {
-            return Ui(() => Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm"));
         }
 
         /// <summary>

@@ -395,18 +395,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             Assert.Null(s_UiError);
         }
 
-        /// <summary>Answers the message box the program shows, and returns its text.</summary>
-        internal static string AnswerMessageBox(DialogResult answer)
-        {
-            Form box = null;
-            WaitUntil(() => s_UiError != null || (box = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible))) != null, 10);
-            Assert.Null(s_UiError);
-            string text = Ui(() => (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box));
-            Ui(() => box.DialogResult = answer);
-            WaitUntil(() => !Ui(() => box.Visible), 10);
-            return text;
-        }
-
         internal static void Type(TextBox box, char c)
         {
             var e = new KeyPressEventArgs(c);

@@ -55,6 +55,24 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             });
         }
 
+        internal static void Click(Button button) => Ui(() => button.PerformClick());
+
+        /// <summary>The message box the program shows, if one is open.</summary>
+        internal static Form OpenMessageBox() =>
+            Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm"));
+
+        /// <summary>Waits for the program's message box, answers it and returns its text.</summary>
+        internal static string AnswerMessageBox(DialogResult answer)
+        {
+            Form box = null;
+            WaitUntil(() => (box = OpenMessageBox()) != null, 10);
+            // Mono's message box keeps its text in msgbox_text.
+            string text = Ui(() => (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+            Ui(() => box.DialogResult = answer);
+            WaitUntil(() => !Ui(() => box.Visible), 10);
+            return text;
+        }
+
         internal static void Invoke(object target, string method, params object[] args)
         {
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null,

@@ -35,7 +35,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
 
         private static string[] All(string value) => new[] { value, value, value, value };
 
-        private static void Click(Button button) => Ui(() => button.PerformClick());
 
         /// <summary>Ticks or clears Use Super Goals in the Options dialog, opened with F2, and presses OK.</summary>
         internal static void UseSuperGoalsInOptions(bool use)
