@@ -13,76 +13,15 @@ namespace GALRARIX.LED
     /// in the units of the properties (digit height FontSize, digit width 0.55 of it, Spacing
     /// between digits, PaddingHoriz/PaddingVertical around) and scaled to fit the control.
     /// </summary>
-    public class LEDNumber : UserControl
+    public class LEDNumber : LEDDisplay
     {
-        private LEDTypeEnum m_DigitType = LEDTypeEnum.Segments;
-        private Font m_FontDigitFont;
-        private float m_FontSize = 56F;
         private long m_MaxValue = 99L;
-        private int m_PaddingHoriz = 2;
-        private int m_PaddingVertical = 2;
-        private int m_Spacing = 4;
-
-        public LEDNumber()
-        {
-            SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-            m_FontDigitFont = Font;
-        }
-
-        [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public override string Text
-        {
-            get { return base.Text; }
-            set
-            {
-                base.Text = value;
-                Invalidate();
-            }
-        }
-
-        public LEDTypeEnum DigitType
-        {
-            get { return m_DigitType; }
-            set { m_DigitType = value; Invalidate(); }
-        }
-
-        /// <summary>The font for characters that have no seven-segment form.</summary>
-        public Font FontDigitFont
-        {
-            get { return m_FontDigitFont; }
-            set { m_FontDigitFont = value; Invalidate(); }
-        }
-
-        /// <summary>Digit height, in the same units as the paddings and spacing.</summary>
-        public float FontSize
-        {
-            get { return m_FontSize; }
-            set { m_FontSize = value; Invalidate(); }
-        }
 
         /// <summary>The largest number to show: its digit count is the number of digit places.</summary>
         public long MaxValue
         {
             get { return m_MaxValue; }
             set { m_MaxValue = value; Invalidate(); }
-        }
-
-        public int PaddingHoriz
-        {
-            get { return m_PaddingHoriz; }
-            set { m_PaddingHoriz = value; Invalidate(); }
-        }
-
-        public int PaddingVertical
-        {
-            get { return m_PaddingVertical; }
-            set { m_PaddingVertical = value; Invalidate(); }
-        }
-
-        public int Spacing
-        {
-            get { return m_Spacing; }
-            set { m_Spacing = value; Invalidate(); }
         }
 
         protected override void OnPaint(PaintEventArgs e)
