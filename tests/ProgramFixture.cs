@@ -27,7 +27,11 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             Form newGame = WaitForForm<frmNewGame>(30);
             Ui(() => newGame.DialogResult = DialogResult.Cancel);
             WaitUntil(() => !Ui(() => newGame.Visible), 10);
+            HelpShownAtStart = Ui(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.Text.EndsWith(" - Help")));
         }
+
+        /// <summary>Whether the help was open once the start had offered the New Game dialog.</summary>
+        internal static bool HelpShownAtStart { get; private set; }
 
         internal static frmController Controller => My.MyProject.Forms.frmController;
         internal static frmScoreboard Scoreboard => My.MyProject.Forms.frmScoreboard;

@@ -12,6 +12,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         {
             Assert.True(Ui(() => Controller.Visible && Scoreboard.Visible));
             Assert.False(Ui(() => My.MyProject.Forms.frmSplash.Visible));
+            Assert.True(HelpShownAtStart);
             Assert.Equal("BelnoDex.com", Ui(() => Controller.lblCreatedBy.Text));
             Assert.Equal(Keys.F5, Ui(() => modScoreboard.SBOptions["GoalPlus1H"]));
         }
