@@ -48,7 +48,7 @@ namespace MD.Common
             }
         }
 
-        private static bool IsExcluded(Collection exclude, Control control)
+        internal static bool IsExcluded(Collection exclude, Control control)
         {
             if (exclude == null)
                 return false;

@@ -57,7 +57,7 @@ namespace MD.Common
             foreach (Recorded item in m_Recorded)
             {
                 Control control = item.Control;
-                if (control.IsDisposed || IsExcluded(m_Exclude, control) || IsExcluded(exclude, control))
+                if (control.IsDisposed || CommonFunctions.IsExcluded(m_Exclude, control) || CommonFunctions.IsExcluded(exclude, control))
                     continue;
                 if (control.Dock == DockStyle.None)
                 {
@@ -86,18 +86,6 @@ namespace MD.Common
                 if (!(control is UserControl) && !(control is UpDownBase))
                     RecordChildren(control);
             }
-        }
-
-        private static bool IsExcluded(Collection exclude, Control control)
-        {
-            if (exclude == null)
-                return false;
-            foreach (object item in exclude)
-            {
-                if (ReferenceEquals(item, control))
-                    return true;
-            }
-            return false;
         }
     }
 }

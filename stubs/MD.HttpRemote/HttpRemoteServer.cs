@@ -9,6 +9,7 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Web;
 
 namespace MD.HttpRemote
 {
@@ -339,20 +340,9 @@ namespace MD.HttpRemote
 
         private static void ParseForm(string form, NameValueCollection args)
         {
-            foreach (string pair in form.Split('&'))
-            {
-                if (pair.Length == 0)
-                    continue;
-                int equals = pair.IndexOf('=');
-                string key = equals < 0 ? pair : pair.Substring(0, equals);
-                string value = equals < 0 ? "" : pair.Substring(equals + 1);
-                args[Decode(key)] = Decode(value);
-            }
-        }
-
-        private static string Decode(string text)
-        {
-            return Uri.UnescapeDataString(text.Replace('+', ' '));
+            NameValueCollection fields = HttpUtility.ParseQueryString(form);
+            foreach (string key in fields)
+                args[key] = fields[key];
         }
 
         private static void Answer(HttpListenerResponse response, int status, string contentType, string text)
