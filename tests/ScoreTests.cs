@@ -39,11 +39,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         /// <summary>Ticks or clears Use Super Goals in the Options dialog, opened with F2, and presses OK.</summary>
         internal static void UseSuperGoalsInOptions(bool use)
         {
-            Answer<frmOptions>(() => Invoke(Controller, "OnKeyDown", new KeyEventArgs(Keys.F2)), options =>
-            {
-                options.chkUseSuperGoals.Checked = use;
-                options.btnOk.PerformClick();
-            });
+            Dialogs.SetOptions(options => options.chkUseSuperGoals.Checked = use);
         }
 
         [Fact]
