@@ -19,6 +19,7 @@ namespace Australian_Rules_Football_Scoreboard
                 lstPlayers.Items.Add(roster[i].Number + " - " + roster[i].Name);
             }
             txtPlayerNumber.Text = "";
+            ActiveControl = txtPlayerNumber;
             if (ShowDialog(owner) != System.Windows.Forms.DialogResult.OK)
             {
                 return "";

@@ -196,11 +196,22 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 ScoreAndAnswer(Controller.btnGoalsHPlus1, d =>
                 {
                     listed = d.lstPlayers.Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                    // Chosen with the mouse: the click on the list, then on OK, takes the focus there.
+                    d.lstPlayers.Focus();
                     d.lstPlayers.SelectedIndex = 1;
+                    d.btnOK.Focus();
                     d.btnOK.PerformClick();
                 });
+                // Each time it asks, the number is typed where the cursor is and Enter is pressed.
+                ScoreAndAnswer(Controller.btnGoalsHPlus1, d =>
+                {
+                    d.ActiveControl.Text += "7";
+                    d.AcceptButton.PerformClick();
+                });
                 Assert.Equal(new[] { "7 - Jack Smith", "12 - Bob Jones" }, listed);
-                Assert.EndsWith("Home Goals: 1   Player: 12 Bob Jones", LogLines(log).Last());
+                string[] lines = LogLines(log);
+                Assert.EndsWith("Home Goals: 1   Player: 12 Bob Jones", lines[lines.Length - 2]);
+                Assert.EndsWith("Home Goals: 2   Player: 7 Jack Smith", lines[lines.Length - 1]);
             }
             finally
             {
