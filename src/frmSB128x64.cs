@@ -78,6 +78,9 @@ namespace Australian_Rules_Football_Scoreboard
         private void frmSB128x64_FormClosing(object sender, FormClosingEventArgs e)
         {
             My.MyProject.Forms.frmScoreboard.CloseScoreboard(ref e);
+            // Application.Exit closes this window without FormClosed on Mono, so its place is saved here.
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+                frmSB128x64_FormClosed(sender, null);
         }
 
         private void frmSB128x64_KeyDown(object sender, KeyEventArgs e)

@@ -928,6 +928,9 @@ namespace Australian_Rules_Football_Scoreboard
             // e is passed by ref so the main scoreboard form decides whether closing goes ahead,
             // and can cancel it for both windows.
             My.MyProject.Forms.frmScoreboard.CloseScoreboard(ref e);
+            // Application.Exit closes this window without FormClosed on Mono, so its place is saved here.
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+                frmSB160x224_FormClosed(sender, null);
         }
 
         private void frmSB160x224_KeyDown(object sender, KeyEventArgs e)

@@ -597,6 +597,9 @@ namespace Australian_Rules_Football_Scoreboard
         private void frmScoreboard_FormClosing(object sender, FormClosingEventArgs e)
         {
             CloseScoreboard(ref e);
+            // Application.Exit closes this window without FormClosed on Mono, so its place is saved here.
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+                frmScoreboard_FormClosed(sender, null);
         }
 
         /// <summary>

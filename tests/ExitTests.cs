@@ -31,29 +31,28 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         [Fact]
         public void YesPathClosesUnaskedAndSavesTheWindowPlace()
         {
-            // Application.Exit, which Yes calls, closes every window again: that closing is not asked about.
-            bool? cancelled = null;
-            UiBegin(() =>
-            {
-                var e = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
-                Scoreboard.CloseScoreboard(ref e);
-                cancelled = e.Cancel;
-            });
-            WaitUntil(() => cancelled.HasValue || OpenMessageBox() != null, 10);
-            Form box = OpenMessageBox();
-            if (box != null)
-                Ui(() => box.DialogResult = DialogResult.No);
-            Assert.Null(box);
-            Assert.False(cancelled);
-
-            // The closed window keeps its place for the next start.
+            // Application.Exit, which Yes calls, closes every window again. On Mono it raises FormClosing
+            // with ApplicationExitCall and no FormClosed: that closing is not asked about, and the output
+            // screen keeps its place for the next start.
             Point place = Ui(() => Scoreboard.Location);
             try
             {
                 Ui(() => Scoreboard.Location = new Point(37, 41));
-                Ui(() => Invoke(Scoreboard, "frmScoreboard_FormClosed", Scoreboard, new FormClosedEventArgs(CloseReason.ApplicationExitCall)));
+                bool? cancelled = null;
+                UiBegin(() =>
+                {
+                    var e = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                    Invoke(Scoreboard, "OnFormClosing", e);
+                    cancelled = e.Cancel;
+                });
+                WaitUntil(() => cancelled.HasValue || OpenMessageBox() != null, 10);
+                Form box = OpenMessageBox();
+                if (box != null)
+                    Ui(() => box.DialogResult = DialogResult.No);
+                Assert.Null(box);
+                Assert.False(cancelled);
                 using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\" + ProgramName + @"\Scoreboard"))
-                    Assert.Equal(new object[] { 37, 41 }, new[] { key.GetValue("Left"), key.GetValue("Top") });
+                    Assert.Equal(new object[] { 37, 41 }, new[] { key?.GetValue("Left"), key?.GetValue("Top") });
             }
             finally
             {
