@@ -65,10 +65,10 @@ namespace Australian_Rules_Football_Scoreboard
             this.ResumeLayout(false);
 
 		}
+		private MD.MessageDisplay.TextScroll _textMessage;
 		/// <summary>
 		/// Plain accessor with no event wiring, so replacing the control attaches no handlers.
 		/// </summary>
-		private MD.MessageDisplay.TextScroll _textMessage;
 		internal MD.MessageDisplay.TextScroll textMessage {
 			get { return _textMessage; }
 			set { _textMessage = value; }

@@ -62,7 +62,6 @@ namespace Australian_Rules_Football_Scoreboard
             this.Controls.Add(this.lblVersion);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
-            this.KeyPreview = true;
             this.Name = "frmSplash";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -70,27 +69,7 @@ namespace Australian_Rules_Football_Scoreboard
             this.ResumeLayout(false);
         }
 
-        internal virtual System.Windows.Forms.Label lblTitle
-        {
-            get { return _lblTitle; }
-
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                System.EventHandler Click = this.Splash_Close;
-                if (_lblTitle != null)
-                {
-                    _lblTitle.Click -= Click;
-                }
-
-                _lblTitle = value;
-                if (_lblTitle != null)
-                {
-                    _lblTitle.Click += Click;
-                }
-            }
-        }
-        private System.Windows.Forms.Label _lblTitle;
+        internal virtual System.Windows.Forms.Label lblTitle { get; set; }
 
         internal virtual System.Windows.Forms.Label lblVersion { get; set; }
 

@@ -8,8 +8,6 @@ namespace Australian_Rules_Football_Scoreboard
         public frmSplash()
         {
             Load += frmSplash_Load;
-            Click += Splash_Close;
-            KeyDown += (sender, e) => Splash_Close(sender, e);
             InitializeComponent();
         }
 

@@ -35,7 +35,7 @@ namespace Australian_Rules_Football_Scoreboard.My.Resources {
         }
         
         /// <summary>
-        ///   The web remote's page; each {token} is replaced by the remote box of that name.
+        ///   The web remote's page; each {{token}} is replaced by the remote box of that name.
         /// </summary>
         internal static string index {
             get {
