@@ -90,7 +90,7 @@ namespace MD.HttpRemote
             Stop();
             if (SynchronizationContext.Current != null)
                 m_Context = SynchronizationContext.Current;
-            int port = Math.Max(1, PortAuto ? PortAutoPreferred : Port);
+            int port = PortAuto ? PortAutoPreferred : Port;
             HttpListener listener = Listen(port);
             while (listener == null && PortAuto && port < IPEndPoint.MaxPort)
                 listener = Listen(++port);
@@ -111,70 +111,30 @@ namespace MD.HttpRemote
             m_Listener = null;
             LocalEndPoint = null;
             if (listener != null)
-                Close(listener);
+                listener.Close();
         }
 
         // Null when the port is taken (another program or another listener in this one) or refused.
         private static HttpListener Listen(int port)
         {
+            var listener = new HttpListener();
             try
             {
-                var probe = new TcpListener(IPAddress.Any, port);
-                probe.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-                probe.Start();
-                probe.Stop();
-            }
-            catch (SocketException)
-            {
-                return null;
-            }
-            foreach (string host in new[] { "+", "*" })
-            {
-                var listener = new HttpListener();
-                try
-                {
-                    listener.Prefixes.Add("http://" + host + ":" + port + "/");
-                    listener.Start();
-                    return listener;
-                }
-                catch (Exception)
-                {
-                    Close(listener);
-                }
-            }
-            return null;
-        }
-
-        private static void Close(HttpListener listener)
-        {
-            try
-            {
-                listener.Close();
+                listener.Prefixes.Add("http://+:" + port + "/");
+                listener.Start();
+                return listener;
             }
             catch (Exception)
             {
+                return null;
             }
         }
 
         private static IPAddress OwnAddress()
         {
-            try
-            {
-                foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
-                {
-                    if (nic.OperationalStatus != OperationalStatus.Up || nic.NetworkInterfaceType == NetworkInterfaceType.Loopback)
-                        continue;
-                    foreach (UnicastIPAddressInformation address in nic.GetIPProperties().UnicastAddresses)
-                    {
-                        if (address.Address.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(address.Address))
-                            return address.Address;
-                    }
-                }
-            }
-            catch (Exception)
-            {
-            }
-            return IPAddress.Loopback;
+            return NetworkInterface.GetAllNetworkInterfaces().Where(nic => nic.OperationalStatus == OperationalStatus.Up)
+                .SelectMany(nic => nic.GetIPProperties().UnicastAddresses).Select(address => address.Address)
+                .FirstOrDefault(address => address.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(address)) ?? IPAddress.Loopback;
         }
 
         private void Accept(HttpListener listener)
@@ -242,14 +202,7 @@ namespace MD.HttpRemote
             }
             catch (Exception)
             {
-                try
-                {
-                    Answer(response, 500, "text/plain; charset=utf-8", "Error.");
-                }
-                catch (Exception)
-                {
-                    response.Abort();
-                }
+                response.Abort();
             }
         }
 
@@ -282,15 +235,8 @@ namespace MD.HttpRemote
 
         private void OnUiThread(Action action)
         {
-            SynchronizationContext context = m_Context;
-            if (context == null)
-            {
-                lock (m_Lock)
-                    action();
-                return;
-            }
             Exception error = null;
-            context.Send(state =>
+            m_Context.Send(state =>
             {
                 try
                 {

@@ -1,5 +1,6 @@
 // Working replacement for the MD.HttpRemote library: the boxes, lists, tables and button groups that lay out the remote page.
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace MD.HttpRemote
@@ -12,12 +13,12 @@ namespace MD.HttpRemote
 
         public string GetHtml()
         {
-            return "<fieldset><legend>" + RemoteHtml.Encode(Title) + "</legend>" + (Content == null ? "" : Content.GetHtml()) + "</fieldset>";
+            return "<fieldset><legend>" + RemoteHtml.Encode(Title) + "</legend>" + Content.GetHtml() + "</fieldset>";
         }
 
         IEnumerable<IRemoteContent> IRemoteParts.Parts
         {
-            get { return Content == null ? new IRemoteContent[0] : new[] { Content }; }
+            get { return new[] { Content }; }
         }
     }
 
@@ -30,72 +31,51 @@ namespace MD.HttpRemote
         }
     }
 
-    // Tables one after another.
-    public class RemoteContentList : IRemoteContent, IRemoteParts
+    // Parts one after another inside one tag: the list holds tables, a table rows and a row cells.
+    public abstract class RemoteContentParts<T> : IRemoteContent, IRemoteParts where T : IRemoteContent
     {
-        private readonly List<IRemoteContent> m_Tables = new List<IRemoteContent>();
+        private readonly List<IRemoteContent> m_Parts = new List<IRemoteContent>();
+        private readonly string m_Tag;
 
-        public void Add(RemoteContentTable table)
+        protected RemoteContentParts(string tag)
         {
-            m_Tables.Add(table);
+            m_Tag = tag;
+        }
+
+        public void Add(T part)
+        {
+            m_Parts.Add(part);
         }
 
         public string GetHtml()
         {
-            return "<div>" + Join(m_Tables) + "</div>";
+            return "<" + m_Tag + ">" + string.Concat(m_Parts.Select(part => part.GetHtml())) + "</" + m_Tag + ">";
         }
 
         IEnumerable<IRemoteContent> IRemoteParts.Parts
         {
-            get { return m_Tables; }
-        }
-
-        internal static string Join(IEnumerable<IRemoteContent> parts)
-        {
-            var html = new StringBuilder();
-            foreach (IRemoteContent part in parts)
-                html.Append(part.GetHtml());
-            return html.ToString();
+            get { return m_Parts; }
         }
     }
 
-    public class RemoteContentTable : IRemoteContent, IRemoteParts
+    public class RemoteContentList : RemoteContentParts<RemoteContentTable>
     {
-        private readonly List<IRemoteContent> m_Rows = new List<IRemoteContent>();
-
-        public void Add(RemoteContentTableRow row)
+        public RemoteContentList() : base("div")
         {
-            m_Rows.Add(row);
-        }
-
-        public string GetHtml()
-        {
-            return "<table>" + RemoteContentList.Join(m_Rows) + "</table>";
-        }
-
-        IEnumerable<IRemoteContent> IRemoteParts.Parts
-        {
-            get { return m_Rows; }
         }
     }
 
-    public class RemoteContentTableRow : IRemoteContent, IRemoteParts
+    public class RemoteContentTable : RemoteContentParts<RemoteContentTableRow>
     {
-        private readonly List<IRemoteContent> m_Cells = new List<IRemoteContent>();
-
-        public void Add(RemoteContentTableCell cell)
+        public RemoteContentTable() : base("table")
         {
-            m_Cells.Add(cell);
         }
+    }
 
-        public string GetHtml()
+    public class RemoteContentTableRow : RemoteContentParts<RemoteContentTableCell>
+    {
+        public RemoteContentTableRow() : base("tr")
         {
-            return "<tr>" + RemoteContentList.Join(m_Cells) + "</tr>";
-        }
-
-        IEnumerable<IRemoteContent> IRemoteParts.Parts
-        {
-            get { return m_Cells; }
         }
     }
 
@@ -110,12 +90,12 @@ namespace MD.HttpRemote
 
         public string GetHtml()
         {
-            return "<td>" + (m_Content == null ? "" : m_Content.GetHtml()) + "</td>";
+            return "<td>" + m_Content.GetHtml() + "</td>";
         }
 
         IEnumerable<IRemoteContent> IRemoteParts.Parts
         {
-            get { return m_Content == null ? new IRemoteContent[0] : new[] { m_Content }; }
+            get { return new[] { m_Content }; }
         }
     }
 

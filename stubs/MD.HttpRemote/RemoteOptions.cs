@@ -71,7 +71,7 @@ namespace MD.HttpRemote
         public int Port
         {
             get { return (int)m_Port.Value; }
-            set { Set(() => m_Port.Value = Math.Max(m_Port.Minimum, Math.Min(m_Port.Maximum, value))); }
+            set { Set(() => m_Port.Value = value); }
         }
 
         public bool PortAuto

@@ -18,7 +18,7 @@ namespace MD.HttpRemote
         }
 
         // Fields holding the present minutes and seconds and a button that requests
-        // /action?name=<name>&minutes=<m>&seconds=<s>. An empty caption means "Set"; gap is the space before the button.
+        // /action?name=<name>&minutes=<m>&seconds=<s>; gap is the space before the "Set" button (the program passes no caption or width).
         public IRemoteContent GetRemoteContentEntryField(long minutesWidth, long secondsWidth, long buttonWidth, string caption, long gap)
         {
             return new RemotePiece(this, () =>
@@ -26,11 +26,10 @@ namespace MD.HttpRemote
                 TimeSpan time = m_Handler.Time;
                 string minutes = ((long)time.TotalMinutes).ToString(CultureInfo.InvariantCulture);
                 string seconds = time.Seconds.ToString("00", CultureInfo.InvariantCulture);
-                string style = "margin-left:" + gap + "px" + (buttonWidth > 0 ? ";width:" + buttonWidth + "px" : "");
                 return RemoteHtml.Form(m_Name,
                     RemoteHtml.TextField("minutes", minutes, minutesWidth) + ":"
                     + RemoteHtml.TextField("seconds", seconds, secondsWidth)
-                    + "<input type=\"submit\" value=\"" + RemoteHtml.Encode(string.IsNullOrEmpty(caption) ? "Set" : caption) + "\" style=\"" + style + "\">");
+                    + "<input type=\"submit\" value=\"Set\" style=\"margin-left:" + gap + "px\">");
             });
         }
 
