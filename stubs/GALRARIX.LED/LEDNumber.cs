@@ -1,6 +1,5 @@
 // Working replacement for the GALRARIX.LED library: LEDNumber paints its Text as seven-segment digits, right-aligned, scaled to the control.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -47,7 +46,7 @@ namespace GALRARIX.LED
                 float y = origin.Y + m_PaddingVertical * scale;
                 foreach (char c in text)
                 {
-                    SegmentDigits.Draw(e.Graphics, brush, m_FontDigitFont, c, new RectangleF(x, y, digitWidth * scale, digitHeight * scale), m_DigitType);
+                    SegmentDigits.Draw(e.Graphics, brush, c, new RectangleF(x, y, digitWidth * scale, digitHeight * scale), m_DigitType);
                     x += (digitWidth + m_Spacing) * scale;
                 }
             }
@@ -90,24 +89,12 @@ namespace GALRARIX.LED
             return digitWidth * (digitType == LEDTypeEnum.SegmentsThicker ? 0.24F : 0.16F);
         }
 
-        internal static void Draw(Graphics g, Brush brush, Font font, char c, RectangleF cell, LEDTypeEnum digitType)
+        internal static void Draw(Graphics g, Brush brush, char c, RectangleF cell, LEDTypeEnum digitType)
         {
-            int segments;
-            if (c >= '0' && c <= '9')
-                segments = DigitSegments[c - '0'];
-            else if (c == '-')
-                segments = 0x40;
-            else if (char.IsWhiteSpace(c))
+            // The program shows only digits and the spaces that pad them.
+            if (c < '0' || c > '9')
                 return;
-            else
-            {
-                // No seven-segment form: the character in the digit font, as tall as the digit.
-                using (Font f = new Font(font.FontFamily, cell.Height, font.Style, GraphicsUnit.Pixel))
-                using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-                    g.DrawString(c.ToString(), f, brush, cell, format);
-                return;
-            }
-
+            int segments = DigitSegments[c - '0'];
             float t = Thickness(cell.Width, digitType);
             float left = cell.Left + t / 2, right = cell.Right - t / 2;
             float top = cell.Top + t / 2, middle = cell.Top + cell.Height / 2, bottom = cell.Bottom - t / 2;
