@@ -1,4 +1,4 @@
-// Working replacement for the MD.Options library: a labelled time entry with hours, minutes and seconds boxes.
+// Working replacement for the MD.Options library: a labelled time entry with minutes and seconds boxes.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -12,7 +12,6 @@ namespace MD.Options
         public event TimeChangedEventHandler TimeChanged;
 
         private readonly Label m_Label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
-        private readonly NumericUpDown m_Hours = new NumericUpDown { Maximum = 99 };
         private readonly NumericUpDown m_Minutes = new NumericUpDown { Maximum = 59 };
         private readonly NumericUpDown m_Seconds = new NumericUpDown { Maximum = 59 };
         private int m_LabelWidth = 100;
@@ -21,12 +20,12 @@ namespace MD.Options
 
         public TimeSelect()
         {
-            foreach (NumericUpDown box in new[] { m_Hours, m_Minutes, m_Seconds })
+            foreach (NumericUpDown box in new[] { m_Minutes, m_Seconds })
             {
                 box.Width = 40;
                 box.ValueChanged += (s, e) => Commit();
             }
-            Controls.AddRange(new Control[] { m_Label, m_Hours, m_Minutes, m_Seconds });
+            Controls.AddRange(new Control[] { m_Label, m_Minutes, m_Seconds });
             Size = new Size(210, 20);
             Arrange();
         }
@@ -40,12 +39,13 @@ namespace MD.Options
 
         public string TimeLabel { set => m_Label.Text = value; }
         public Font LabelFont { set => m_Label.Font = value; }
-        public Font TimeFont { set { m_Hours.Font = value; m_Minutes.Font = value; m_Seconds.Font = value; } }
+        public Font TimeFont { set { m_Minutes.Font = value; m_Seconds.Font = value; } }
         public long LabelWidth { set { m_LabelWidth = (int)value; Arrange(); } }
-        public long BoxWidthHours { set { m_Hours.Width = (int)value; Arrange(); } }
         public long BoxWidthMinutes { set { m_Minutes.Width = (int)value; Arrange(); } }
         public long BoxWidthSeconds { set { m_Seconds.Width = (int)value; Arrange(); } }
-        public long MaxHours { set { SetLimit(m_Hours, value); Arrange(); } }
+        // Every caller sets MaxHours = 0: there is no hours box.
+        public long BoxWidthHours { set { } }
+        public long MaxHours { set { } }
         public long MaxMinutes { set => SetLimit(m_Minutes, value); }
         public decimal MaxSeconds { set => SetLimit(m_Seconds, value); }
         public int SecondsDecimals { set => m_Seconds.DecimalPlaces = value; }
@@ -58,32 +58,21 @@ namespace MD.Options
             Commit();
         }
 
-        /// <summary>The hours box is shown only when hours may be entered (MaxHours above 0).</summary>
         private void Arrange()
         {
             m_Label.SetBounds(0, 0, m_LabelWidth, 20);
-            int x = m_LabelWidth;
-            m_Hours.Visible = m_Hours.Maximum > 0;
-            foreach (NumericUpDown box in new[] { m_Hours, m_Minutes, m_Seconds })
-            {
-                if (!box.Visible && box == m_Hours)
-                    continue;
-                box.Location = new Point(x, 0);
-                x += box.Width + 2;
-            }
+            m_Minutes.Location = new Point(m_LabelWidth, 0);
+            m_Seconds.Location = new Point(m_LabelWidth + m_Minutes.Width + 2, 0);
         }
 
         private void ShowTime(TimeSpan time)
         {
             if (time < TimeSpan.Zero)
                 time = TimeSpan.Zero;
-            decimal hours = Math.Min(Math.Floor((decimal)time.Ticks / TimeSpan.TicksPerHour), m_Hours.Maximum);
-            time -= TimeSpan.FromTicks((long)hours * TimeSpan.TicksPerHour);
             decimal minutes = Math.Min(Math.Floor((decimal)time.Ticks / TimeSpan.TicksPerMinute), m_Minutes.Maximum);
             time -= TimeSpan.FromTicks((long)minutes * TimeSpan.TicksPerMinute);
             decimal seconds = Math.Min(Math.Round((decimal)time.Ticks / TimeSpan.TicksPerSecond, m_Seconds.DecimalPlaces), m_Seconds.Maximum);
             m_Showing = true;
-            m_Hours.Value = hours;
             m_Minutes.Value = minutes;
             m_Seconds.Value = seconds;
             m_Showing = false;
@@ -93,8 +82,7 @@ namespace MD.Options
         {
             if (m_Showing)
                 return;
-            TimeSpan time = TimeSpan.FromTicks((long)(m_Hours.Value * TimeSpan.TicksPerHour + m_Minutes.Value * TimeSpan.TicksPerMinute
-                + m_Seconds.Value * TimeSpan.TicksPerSecond));
+            TimeSpan time = TimeSpan.FromTicks((long)(m_Minutes.Value * TimeSpan.TicksPerMinute + m_Seconds.Value * TimeSpan.TicksPerSecond));
             if (time == m_Time)
                 return;
             m_Time = time;

@@ -1,6 +1,5 @@
 // Plain stand-in for the maker's licence service, which cannot be had: it never reports a registration.
 // Only an unregistered, unlimited trial goes on, and only when the program itself has asked for it.
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,21 +24,12 @@ namespace MD.Registration
 
         public event VerifyRegDuringRunVisibleChangedEventHandler VerifyRegDuringRunVisibleChanged;
 
-        private readonly List<long> m_LowerProgramCodes = new List<long>();
         private bool m_TrialUnlimited;
 
         public RegMain(string programName, long programCode, string version, string websiteUrl)
         {
-            ProgramName = programName;
-            ProgramCode = programCode;
-            Version = version;
-            WebsiteUrl = websiteUrl;
         }
 
-        public string ProgramName { get; }
-        public long ProgramCode { get; }
-        public string Version { get; }
-        public string WebsiteUrl { get; }
         public bool HideSerialReg { get; set; }
         public string RegisterNowURL { get; set; }
         public Icon Icon { get; set; }
@@ -52,7 +42,6 @@ namespace MD.Registration
 
         public void AddLowerProgramCode(long code)
         {
-            m_LowerProgramCodes.Add(code);
         }
 
         public VerifyRegReturn VerifyRegStartUp()
