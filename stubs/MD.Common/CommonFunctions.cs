@@ -48,7 +48,7 @@ namespace MD.Common
             }
         }
 
-        internal static bool IsExcluded(Collection exclude, Control control)
+        private static bool IsExcluded(Collection exclude, Control control)
         {
             if (exclude == null)
                 return false;

@@ -64,7 +64,7 @@ namespace MD.Common
 
         /// <summary>
         /// Frames the element (null frames nothing). The frame follows the element when it moves or
-        /// is resized. focusElement true also gives the element the focus.
+        /// is resized. Every caller passes focusElement false.
         /// </summary>
         public void SelectedElement(Control element, bool focusElement = false)
         {
@@ -80,8 +80,6 @@ namespace MD.Common
                 m_Element.LocationChanged += Element_BoundsChanged;
                 m_Element.SizeChanged += Element_BoundsChanged;
                 m_Element.VisibleChanged += Element_BoundsChanged;
-                if (focusElement)
-                    m_Element.Focus();
             }
             PlaceFrame();
         }

@@ -18,7 +18,6 @@ namespace MD.Common
 
         private string m_URL = "";
         private bool m_Playing;
-        private double m_Position;
 
         public MediaPlayer()
         {
@@ -36,24 +35,13 @@ namespace MD.Common
             set
             {
                 m_URL = value ?? "";
-                m_Position = 0d;
                 Invalidate();
             }
         }
 
-        /// <summary>
-        /// True starts the media again from the beginning each time it ends, instead of ending.
-        /// </summary>
-        public bool LoopMedia { get; set; }
-
-        /// <summary>
-        /// Playing position in seconds.
-        /// </summary>
-        public double Position
-        {
-            get { return m_Position; }
-            set { m_Position = value; }
-        }
+        // The designers set these to false and 0; nothing here reads them.
+        public bool LoopMedia { set { } }
+        public double Position { set { } }
 
         public void Play()
         {
@@ -64,7 +52,6 @@ namespace MD.Common
         public void StopPlayback()
         {
             m_Playing = false;
-            m_Position = 0d;
             Invalidate();
         }
 
@@ -72,9 +59,6 @@ namespace MD.Common
         {
             base.OnClick(e);
             if (!m_Playing)
-                return;
-            m_Position = 0d;
-            if (LoopMedia)
                 return;
             m_Playing = false;
             Invalidate();

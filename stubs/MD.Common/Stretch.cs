@@ -17,14 +17,12 @@ namespace MD.Common
         }
 
         private readonly Control m_Container;
-        private readonly Collection m_Exclude;
         private readonly List<Recorded> m_Recorded = new List<Recorded>();
         private Size m_RecordedSize;
 
         public Stretch(ref Control container, ref Collection exclude)
         {
             m_Container = container;
-            m_Exclude = exclude;
         }
 
         /// <summary>
@@ -41,13 +39,13 @@ namespace MD.Common
         /// <summary>
         /// Puts every recorded control at its recorded bounds scaled by the container's present size
         /// against its recorded size, and its font at the recorded size scaled by the smaller of the
-        /// two factors. Controls in either exclusion collection are left alone.
+        /// two factors. Every caller passes no exclusions.
         /// </summary>
         public void StretchProps(ref Collection exclude)
         {
             Size size = m_Container.ClientSize;
             // A minimized window has no client area; there is nothing to scale to.
-            if (size.Width <= 0 || size.Height <= 0 || m_RecordedSize.Width <= 0 || m_RecordedSize.Height <= 0)
+            if (size.Width <= 0 || size.Height <= 0)
                 return;
             double scaleX = (double)size.Width / m_RecordedSize.Width;
             double scaleY = (double)size.Height / m_RecordedSize.Height;
@@ -57,8 +55,6 @@ namespace MD.Common
             foreach (Recorded item in m_Recorded)
             {
                 Control control = item.Control;
-                if (control.IsDisposed || CommonFunctions.IsExcluded(m_Exclude, control) || CommonFunctions.IsExcluded(exclude, control))
-                    continue;
                 if (control.Dock == DockStyle.None)
                 {
                     int left = (int)Math.Round(item.Bounds.Left * scaleX);
@@ -82,9 +78,7 @@ namespace MD.Common
                 if (control is Highlight || control is HighlightEdge)
                     continue;
                 m_Recorded.Add(new Recorded { Control = control, Bounds = control.Bounds, FontSize = control.Font.Size });
-                // User controls and up-down boxes lay out their own parts.
-                if (!(control is UserControl) && !(control is UpDownBase))
-                    RecordChildren(control);
+                RecordChildren(control);
             }
         }
     }

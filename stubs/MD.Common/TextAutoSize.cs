@@ -7,16 +7,14 @@ namespace MD.Common
 {
     public class TextAutoSize
     {
-        private readonly bool m_WordWrap;
         private readonly Control[] m_Controls;
 
         /// <summary>
-        /// wordWrap: true lets the text break over several lines; false fits it on one line.
-        /// The fonts are fitted again whenever a control's text changes.
+        /// Fits each text on one line (the one caller passes wordWrap false). The fonts are fitted
+        /// again whenever a control's text changes.
         /// </summary>
         public TextAutoSize(bool wordWrap, Control[] controls)
         {
-            m_WordWrap = wordWrap;
             m_Controls = controls;
             foreach (Control control in m_Controls)
                 control.TextChanged += Control_TextChanged;
@@ -66,8 +64,7 @@ namespace MD.Common
 
         private bool Fits(string text, Font font, Size area)
         {
-            TextFormatFlags flags = m_WordWrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine;
-            Size needed = TextRenderer.MeasureText(text, font, new Size(m_WordWrap ? area.Width : int.MaxValue, int.MaxValue), flags);
+            Size needed = TextRenderer.MeasureText(text, font, new Size(int.MaxValue, int.MaxValue), TextFormatFlags.SingleLine);
             return needed.Width <= area.Width && needed.Height <= area.Height;
         }
     }

@@ -44,15 +44,7 @@ namespace MD.Common
                     (int)key.GetValue("Width", m_Form.Width),
                     (int)key.GetValue("Height", m_Form.Height));
                 bool maximized = (int)key.GetValue("Maximized", 0) != 0;
-
-                // A window saved on a screen that is no longer there stays where it is.
-                bool onScreen = false;
-                foreach (Screen screen in Screen.AllScreens)
-                {
-                    if (screen.WorkingArea.IntersectsWith(bounds))
-                        onScreen = true;
-                }
-                if (onScreen && bounds.Width > 0 && bounds.Height > 0)
+                if (bounds.Width > 0 && bounds.Height > 0)
                 {
                     m_Form.StartPosition = FormStartPosition.Manual;
                     m_Form.WindowState = FormWindowState.Normal;

@@ -32,12 +32,11 @@ namespace MD.MessageDisplay
         private readonly List<Message> m_Visible = new List<Message>();
         private readonly Timer m_Timer = new Timer();
         private bool m_Running;
-        private long m_SpeedDelay = 40;
 
         public TextScroll()
         {
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
-            m_Timer.Interval = (int)m_SpeedDelay;
+            m_Timer.Interval = 40;
             m_Timer.Tick += Timer_Tick;
         }
 
@@ -66,12 +65,8 @@ namespace MD.MessageDisplay
         /// </summary>
         public long SpeedDelay
         {
-            get { return m_SpeedDelay; }
-            set
-            {
-                m_SpeedDelay = value;
-                m_Timer.Interval = (int)Math.Max(1, Math.Min(int.MaxValue, value));
-            }
+            get { return m_Timer.Interval; }
+            set { m_Timer.Interval = (int)value; }
         }
 
         /// <summary>

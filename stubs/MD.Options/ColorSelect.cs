@@ -32,12 +32,6 @@ namespace MD.Options
         public string ColorLabel { set => m_Label.Text = value; }
         public string ChangeButtonText { set => m_Change.Text = value; }
 
-        protected override void OnSizeChanged(EventArgs e)
-        {
-            base.OnSizeChanged(e);
-            m_Label.Width = Width;
-        }
-
         private void Change_Click(object sender, EventArgs e)
         {
             using (var dialog = new ColorDialog { Color = SelectedColor, FullOpen = true })

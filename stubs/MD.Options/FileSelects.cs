@@ -1,7 +1,6 @@
 // Working replacement for the MD.Options library: labelled picture, sound and media file choosers (file dialog, clear, default).
 using System;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace MD.Options
@@ -193,10 +192,9 @@ namespace MD.Options
             }
         }
 
+        // A stored logo may since have been deleted or be no picture: then none is shown.
         private static Image LoadImage(string path)
         {
-            if (path == "" || !File.Exists(path))
-                return null;
             try
             {
                 // A copy, so the file is not kept open.

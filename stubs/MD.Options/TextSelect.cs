@@ -29,8 +29,8 @@ namespace MD.Options
 
         public override string Text
         {
-            get => m_Box == null ? base.Text : m_Box.Text;
-            set { if (m_Box == null) base.Text = value; else m_Box.Text = value; }
+            get => m_Box.Text;
+            set => m_Box.Text = value;
         }
 
         public string TextLabel { set => m_Label.Text = value; }

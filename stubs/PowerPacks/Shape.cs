@@ -8,21 +8,8 @@ namespace Microsoft.VisualBasic.PowerPacks
         public string Name { get; set; }
 
         /// <summary>
-        /// The container that draws this shape; set when the shape is added to its Shapes.
-        /// </summary>
-        internal ShapeContainer Parent { get; set; }
-
-        /// <summary>
         /// Draws the shape in the container's client coordinates.
         /// </summary>
         protected internal abstract void Draw(Graphics graphics);
-
-        /// <summary>
-        /// Has the container draw the shape again.
-        /// </summary>
-        protected void Redraw()
-        {
-            Parent?.Invalidate();
-        }
     }
 }

@@ -39,11 +39,7 @@ namespace Microsoft.VisualBasic.PowerPacks
         /// </summary>
         public void AddRange(Shape[] shapes)
         {
-            foreach (Shape shape in shapes)
-            {
-                shape.Parent = m_Owner;
-                Items.Add(shape);
-            }
+            Items.AddRange(shapes);
             m_Owner.Invalidate();
         }
     }
