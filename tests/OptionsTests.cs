@@ -104,7 +104,8 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         {
             WithOptionsRestored(() =>
             {
-                Ui(() => Scoreboard.NewGame());
+                var defaults = new OptionStore();
+                Ui(() => { Scoreboard.NewGame(); defaults.Copy(ref modScoreboard.SBOptions); });
                 frmOptions dialog = Open<frmOptions>(() => Controller.btnOptions.PerformClick());
                 Ui(() =>
                 {
@@ -132,21 +133,17 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                     Assert.Equal(new TimeSpan(0, 18, 0), Scoreboard.hPeriodTime.Time);
                 });
 
-                // A restart: defaults added, then the saved options loaded, as frmController_Load does.
-                var restarted = new OptionStore();
-                restarted.TextAdd("TeamNameHome", "Home Team", "");
-                restarted.KeyAdd("GoalPlus1H", Keys.F5, "");
-                restarted.ColorAdd("Scores", Color.White, "");
-                restarted.DigitTypeAdd("DigitType", LEDTypeEnum.Segments, "");
-                string name = "PeriodLength";
-                TimeSpan length = new TimeSpan(0, 20, 0);
-                restarted.TimeAdd(ref name, ref length, "");
-                restarted.LoadFromRegistry(ProgramName);
-                Assert.Equal("Lions", restarted.get_Text("TeamNameHome"));
-                Assert.Equal(Keys.F9, restarted["GoalPlus1H"]);
-                Assert.Equal(Color.Lime.ToArgb(), restarted.get_Color("Scores").ToArgb());
-                Assert.Equal(LEDTypeEnum.SegmentsThicker, restarted.get_DigitType("DigitType"));
-                Assert.Equal(new TimeSpan(0, 18, 0), restarted.get_Time("PeriodLength"));
+                // A restart: the program's options at their defaults, then the saved options loaded, as frmController_Load does.
+                Ui(() =>
+                {
+                    Options.Copy(ref defaults);
+                    Options.LoadFromRegistry(ProgramName);
+                    Assert.Equal("Lions", Options.get_Text("TeamNameHome"));
+                    Assert.Equal(Keys.F9, Options["GoalPlus1H"]);
+                    Assert.Equal(Color.Lime.ToArgb(), Options.get_Color("Scores").ToArgb());
+                    Assert.Equal(LEDTypeEnum.SegmentsThicker, Options.get_DigitType("DigitType"));
+                    Assert.Equal(new TimeSpan(0, 18, 0), Options.get_Time("PeriodLength"));
+                });
             });
         }
 

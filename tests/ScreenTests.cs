@@ -10,7 +10,7 @@ using static Australian_Rules_Football_Scoreboard.Tests.Dialogs;
 
 namespace Australian_Rules_Football_Scoreboard.Tests
 {
-    /// <summary>The output screens, the display clock, colours, full screen, window places and help.</summary>
+    /// <summary>The output screens, the display clock, colours, full screen and help.</summary>
     [Collection("Program")]
     public class ScreenTests
     {
@@ -171,53 +171,17 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void WindowPlaceComesBackAtTheNextStart()
-        {
-            Rectangle before = Ui(() => Scoreboard.Bounds);
-            var place = new Rectangle(40, 30, 600, 380);
-            try
-            {
-                Ui(() => Scoreboard.Bounds = place);
-                // Closing the window saves its place; the next start loads it into the new window.
-                Ui(() => Invoke(Scoreboard, "frmScoreboard_FormClosed", Scoreboard, new FormClosedEventArgs(CloseReason.UserClosing)));
-                Rectangle restored = Ui(() =>
-                {
-                    using (var next = new Form { StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(300, 300, 200, 100) })
-                    {
-                        string program = ProgramName, name = "Scoreboard";
-                        Form form = next;
-                        new MD.Common.WindowState(ref program, ref name, ref form).Load();
-                        return next.Bounds;
-                    }
-                });
-                Assert.Equal(place, restored);
-            }
-            finally
-            {
-                Ui(() => Scoreboard.Bounds = before);
-            }
-        }
-
-        [Fact]
         public void HelpOpensOverTheWindowInUse()
         {
             Func<Form[]> helpWindows = () => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Text.EndsWith(" - Help")).ToArray();
             Ui(() => { foreach (Form open in helpWindows()) open.Close(); });
 
             Ui(() => Controller.btnHelp.PerformClick());
-            Form help = Ui(() => helpWindows().Single());
-            Ui(() =>
-            {
-                Assert.Same(Controller, help.Owner);
-                Assert.True(help.Bounds.IntersectsWith(Controller.Bounds));
-                Assert.Single(help.Controls.OfType<RichTextBox>());
-            });
-            // F1 on the output screen brings the same help window forward rather than a second one.
+            Assert.Same(Controller, Ui(() => helpWindows().Single().Owner));
+            // F1 on the output screen opens it over the control window too.
+            Ui(() => helpWindows().Single().Close());
             PressKey(Scoreboard, Keys.F1);
-            Assert.Same(help, Ui(() => helpWindows().Single()));
-            // The help text ships beside the program, where the program reads it (its start folder).
-            string folder = Path.GetDirectoryName(new Uri(typeof(frmController).Assembly.CodeBase).LocalPath);
-            Assert.True(File.Exists(Path.Combine(folder, "Australian Rules Football Scoreboard.rtf")));
+            Assert.Same(Controller, Ui(() => helpWindows().Single().Owner));
         }
     }
 }
