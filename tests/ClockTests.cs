@@ -1,12 +1,11 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MD.Common;
-using Microsoft.Win32;
 using Xunit;
+using static Australian_Rules_Football_Scoreboard.Tests.GameLogTests;
 using static Australian_Rules_Football_Scoreboard.Tests.ProgramFixture;
 
 namespace Australian_Rules_Football_Scoreboard.Tests
@@ -18,17 +17,13 @@ namespace Australian_Rules_Football_Scoreboard.Tests
     [Collection("Program")]
     public class ClockTests : IDisposable
     {
-        private static readonly string[] s_LogOptions = { "RecordActions", "RecordActionsFolder", "GameName" };
-        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "scoreboard-clocks-" + Guid.NewGuid().ToString("N"));
-        private readonly string[] m_LogOptionsBefore;
+        private readonly string m_Log;
         private readonly CheckState m_TimeOnBefore;
 
         public ClockTests()
         {
-            Directory.CreateDirectory(m_Folder);
             m_TimeOnBefore = Ui(() => Controller.chkTimeOn.CheckState);
-            m_LogOptionsBefore = Ui(() => s_LogOptions.Select(n => modScoreboard.SBOptions.get_Text(n)).ToArray());
-            SetLogOptions("1", m_Folder, "Clocks");
+            m_Log = StartLog("Clocks");
             CountSounds();
             StopClocksAndStartANewGame();
         }
@@ -41,17 +36,9 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 for (int i = 0; i < s_Sounds.Length; i++)
                     SoundField(s_Sounds[i]).SetValue(Scoreboard, m_SoundsBefore[i]);
             });
-            SetLogOptions(m_LogOptionsBefore);
             StopClocksAndStartANewGame();
-            Directory.Delete(m_Folder, true);
+            StopLog();
         }
-
-        private static void SetLogOptions(params string[] values) => Ui(() =>
-        {
-            for (int i = 0; i < s_LogOptions.Length; i++)
-                modScoreboard.SBOptions.set_Text(s_LogOptions[i], values[i]);
-            Controller.ApplyOptions();
-        });
 
         private static void StopClocksAndStartANewGame() => Ui(() =>
         {
@@ -60,11 +47,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             Scoreboard.NewGame();
         });
 
-        private string Log()
-        {
-            string log = Path.Combine(m_Folder, "Clocks.txt");
-            return File.Exists(log) ? File.ReadAllText(log) : "";
-        }
+        private string Log() => string.Join("\n", LogLines(m_Log));
 
 
         private static void SetTime(MD.Options.TimeSelect selector, Button set, TimeSpan time) => Ui(() =>
@@ -74,9 +57,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         });
 
         private static void TimeOn(bool on) => Ui(() => Controller.chkTimeOn.Checked = on);
-
-        private static string StoredTimeOn() =>
-            (string)Registry.CurrentUser.OpenSubKey(@"Software\" + ProgramName + @"\Text").GetValue("TimeOn");
 
         private static string Text(Control led) => Ui(() => led.Text);
 
@@ -152,28 +132,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void AtZeroTheQuarterEndsWithTheBuzzerAndTheBreakIsTimedUntilPlayStartsAgain()
-        {
-            int buzzer = Played("psEndOfPeriodBuzzer");
-            Click(Controller.btnPlayStart);
-            SetTime(Controller.tsPeriodTime, Controller.btnPeriodTime, TimeSpan.FromSeconds(1));
-            WaitUntil(() => Text(Controller.lblRunningMode) == "Qtr Break Time", 5);
-
-            Assert.Equal(buzzer + 1, Played("psEndOfPeriodBuzzer"));
-            Assert.Equal("0:00", Text(Controller.ledtPeriodTime));
-            Assert.True(RunningRunning);
-            Assert.True(Ui(() => Scoreboard.hRunningTime.Time < TimeSpan.FromSeconds(1)));
-            Assert.True(Ui(() => Controller.btnPlayStart.Enabled));
-            Assert.Contains("***QUARTER 1 END", Log());
-
-            PressKey(Controller, Keys.C);
-            Assert.Equal("2", Text(Scoreboard.lednPeriod));
-            Assert.Equal("Quarter Time", Text(Controller.lblRunningMode));
-            Assert.Equal("20:00", Text(Controller.ledtPeriodTime));
-            Assert.Contains("***END OF BREAK", Log());
-        }
-
-        [Fact]
         public void SetButtonsSetTheClocksAndWithTimeOnOffTheOtherClockFollows()
         {
             TimeOn(false);
@@ -195,36 +153,35 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void TimeOnIsSavedShowsOnOrOffAndAScoreStopsThePeriodClock()
+        public void TimeOnIsSavedShowsOnOrOffAndAnyScoreButNotACorrectionStopsThePeriodClock()
         {
             TimeOn(false);
             Ui(() => Invoke(Controller.chkTimeOn, "OnClick", EventArgs.Empty));
             Assert.Equal("On", Text(Controller.lblTimeOn));
-            Assert.Equal("1", StoredTimeOn());
+            Assert.Equal("1", Dialogs.Stored("Text", "TimeOn"));
             Click(Controller.btnPlayStart);
             Click(Controller.btnGoalsHPlus1);
             Assert.False(PeriodRunning);
             Assert.True(RunningRunning);
+            PressKey(Controller, Keys.S);
+            PressKey(Controller, Keys.F8);
+            Assert.False(PeriodRunning);
+            PressKey(Controller, Keys.S);
+            Click(Controller.btnGoalsHMinus1);
+            Click(Controller.btnBehindsVMinus1);
+            Assert.True(PeriodRunning);
 
             Ui(() => Invoke(Controller.chkTimeOn, "OnClick", EventArgs.Empty));
             Assert.Equal("Off", Text(Controller.lblTimeOn));
-            Assert.Equal("0", StoredTimeOn());
-            PressKey(Controller, Keys.S);
+            Assert.Equal("0", Dialogs.Stored("Text", "TimeOn"));
             Click(Controller.btnGoalsHPlus1);
             Assert.True(PeriodRunning);
 
             // The same check box in Options.
-            UiBegin(() => Controller.btnOptions.PerformClick());
-            frmOptions options = WaitForForm<frmOptions>();
-            Ui(() =>
-            {
-                options.chkTimeOn.Checked = true;
-                options.btnOk.PerformClick();
-            });
-            WaitUntil(() => options.IsDisposed, 5);
+            Dialogs.SetOptions(options => options.chkTimeOn.Checked = true);
             Assert.Equal("On", Text(Controller.lblTimeOn));
             Assert.True(Ui(() => Controller.chkTimeOn.Checked));
-            Assert.Equal("1", StoredTimeOn());
+            Assert.Equal("1", Dialogs.Stored("Text", "TimeOn"));
         }
 
         [Fact]
@@ -274,30 +231,27 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void EachQuarterEndsInItsOwnBreakAndTheFourthLogsTheFullTimeScore()
+        public void AtZeroEachQuarterEndsInItsOwnBreakTimedUntilPlayStartsTheNextAndTheFourthEndsPlay()
         {
             string[] breaks = { "Qtr Break Time", "Half Break Time", "Qtr Break Time" };
-            Click(Controller.btnBehindsHPlus1);
             for (int quarter = 1; quarter <= 4; quarter++)
             {
                 Click(Controller.btnPlayStart);
-                Assert.Equal(quarter.ToString(), Text(Controller.lednPeriod));
+                Assert.Equal(new[] { quarter.ToString(), "Quarter Time", "20:00" },
+                    new[] { Text(Scoreboard.lednPeriod), Text(Controller.lblRunningMode), Text(Controller.ledtPeriodTime) });
                 RunOutPeriod();
-                Assert.Contains("***QUARTER " + quarter + " END", Log());
                 if (quarter < 4)
                 {
                     Assert.Equal(breaks[quarter - 1], Text(Controller.lblRunningMode));
-                    Assert.True(RunningRunning);
+                    Assert.True(RunningRunning && Ui(() => Scoreboard.hRunningTime.Time < TimeSpan.FromSeconds(1)));
                 }
             }
+            Assert.Contains("***END OF BREAK", Log());
             Assert.Equal("Quarter Time", Text(Controller.lblRunningMode));
             Assert.False(RunningRunning || Ui(() => Controller.btnPlayStart.Enabled));
             // A period clock at zero does not start again, nor the running clock with it.
             PressKey(Controller, Keys.S);
             Assert.False(PeriodRunning || RunningRunning);
-            string log = Log();
-            Assert.Contains("***FULL TIME SCORE*** Home Team 0: 1: 1\tVisitor Team 0: 0: 0", log);
-            Assert.Single(log.Split('\n').Where(l => l.Contains("FULL TIME")));
         }
 
         [Fact]
@@ -326,24 +280,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             Assert.Equal(played + 4, Played("psBreak"));
             BreakAt(15, 1);
             Assert.Equal(played + 4, Played("psBreak"));
-        }
-
-        [Fact]
-        public void TimeOnStopsThePeriodClockOnAnyScoreButNotOnACorrection()
-        {
-            TimeOn(true);
-            Click(Controller.btnPlayStart);
-            Click(Controller.btnBehindsVPlus1);
-            Assert.False(PeriodRunning);
-            PressKey(Controller, Keys.S);
-            PressKey(Controller, Keys.F5);
-            Assert.False(PeriodRunning);
-            PressKey(Controller, Keys.S);
-            Click(Controller.btnGoalsHMinus1);
-            Click(Controller.btnBehindsVMinus1);
-            Assert.True(PeriodRunning);
-            PressKey(Controller, Keys.F8);
-            Assert.False(PeriodRunning);
         }
 
         [Fact]

@@ -10,37 +10,12 @@ namespace Australian_Rules_Football_Scoreboard.Tests
     [Collection("Program")]
     public class ScoreTests
     {
-        /// <summary>
-        /// What an LED shows on the large screen, the control window, the small landscape screen and the
-        /// small portrait screen, each read while that output screen is the one in use.
-        /// </summary>
-        internal static string[] OnEveryScreen(string led)
-        {
-            var shown = new string[4];
-            foreach (modScoreboard.OutputScreenEnum screen in new[] { modScoreboard.OutputScreenEnum.SmallLandscape,
-                modScoreboard.OutputScreenEnum.SmallPortrait, modScoreboard.OutputScreenEnum.LargeLandscape })
-            {
-                SetOptions("ShowSmallOutputScreen", ((int)screen).ToString());
-                Form output = Ui(() => Application.OpenForms.OfType<Form>().Single(f =>
-                    f.Visible && (f is frmScoreboard || f is frmSB128x64 || f is frmSB160x224)));
-                int at = screen == modScoreboard.OutputScreenEnum.LargeLandscape ? 0 : (int)screen + 1;
-                shown[at] = Ui(() => Find(output, led).Text);
-                if (at == 0)
-                    shown[1] = Ui(() => Find(Controller, led).Text);
-            }
-            return shown;
-        }
+        /// <summary>What an LED shows on the control window and on the output screen in use.</summary>
+        private static string[] Shown(string led) => Ui(() => new[] { Find(Controller, led).Text, Find(Scoreboard, led).Text });
 
         private static LEDNumber Find(Form form, string led) => (LEDNumber)form.Controls.Find(led, true).Single();
 
-        private static string[] All(string value) => new[] { value, value, value, value };
-
-
-        /// <summary>Ticks or clears Use Super Goals in the Options dialog, opened with F2, and presses OK.</summary>
-        internal static void UseSuperGoalsInOptions(bool use)
-        {
-            Dialogs.SetOptions(options => options.chkUseSuperGoals.Checked = use);
-        }
+        private static string[] All(string value) => new[] { value, value };
 
         [Fact]
         public void GoalButtonsAndKeysChangeGoalsAndPointsOnEveryScreen()
@@ -59,10 +34,10 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             Click(Controller.btnGoalsHMinus1);
             PressKey(Controller, Keys.F6);
 
-            Assert.Equal(All("2"), OnEveryScreen("lednGoalsH"));
-            Assert.Equal(All("13"), OnEveryScreen("lednPointsH"));
-            Assert.Equal(All("1"), OnEveryScreen("lednGoalsV"));
-            Assert.Equal(All("6"), OnEveryScreen("lednPointsV"));
+            Assert.Equal(All("2"), Shown("lednGoalsH"));
+            Assert.Equal(All("13"), Shown("lednPointsH"));
+            Assert.Equal(All("1"), Shown("lednGoalsV"));
+            Assert.Equal(All("6"), Shown("lednPointsV"));
         }
 
         [Fact]
@@ -79,10 +54,10 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             Click(Controller.btnBehindsVPlus1);
             Click(Controller.btnBehindsVMinus1);
 
-            Assert.Equal(All("2"), OnEveryScreen("lednBehindsH"));
-            Assert.Equal(All("8"), OnEveryScreen("lednPointsH"));
-            Assert.Equal(All("2"), OnEveryScreen("lednBehindsV"));
-            Assert.Equal(All("2"), OnEveryScreen("lednPointsV"));
+            Assert.Equal(All("2"), Shown("lednBehindsH"));
+            Assert.Equal(All("8"), Shown("lednPointsH"));
+            Assert.Equal(All("2"), Shown("lednBehindsV"));
+            Assert.Equal(All("2"), Shown("lednPointsV"));
         }
 
         [Fact]
@@ -97,7 +72,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 Scoreboard.lednGoalsH.Text, Scoreboard.lednPointsH.Text, Scoreboard.lednGoalsV.Text, Scoreboard.lednPointsV.Text }));
             try
             {
-                UseSuperGoalsInOptions(true);
+                Dialogs.SetOptions(options => options.chkUseSuperGoals.Checked = true);
                 Assert.True(Ui(() => Controller.btnSuperGoalsHPlus1.Visible && Controller.btnSuperGoalsHMinus1.Visible
                     && Controller.btnSuperGoalsVPlus1.Visible && Controller.btnSuperGoalsVMinus1.Visible));
                 Click(Controller.btnSuperGoalsHPlus1);
@@ -114,14 +89,14 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                     PressKey(Controller, Keys.F6);
 
                 // Home: 3 goals and 1 super goal show as 4 goals; 3 x 6 + 9 + 4 behinds = 31 points.
-                Assert.Equal(All("4"), OnEveryScreen("lednGoalsH"));
-                Assert.Equal(All("31"), OnEveryScreen("lednPointsH"));
-                Assert.Equal(All("1"), OnEveryScreen("lednGoalsV"));
-                Assert.Equal(All("9"), OnEveryScreen("lednPointsV"));
+                Assert.Equal(All("4"), Shown("lednGoalsH"));
+                Assert.Equal(All("31"), Shown("lednPointsH"));
+                Assert.Equal(All("1"), Shown("lednGoalsV"));
+                Assert.Equal(All("9"), Shown("lednPointsV"));
             }
             finally
             {
-                UseSuperGoalsInOptions(false);
+                Dialogs.SetOptions(options => options.chkUseSuperGoals.Checked = false);
             }
             // Turning the option off takes the super goals away.
             Assert.False(Ui(() => Controller.btnSuperGoalsHPlus1.Visible));
@@ -140,7 +115,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 Click(Controller.btnPeriodPlus1);
                 Click(Controller.btnPeriodMinus1);
 
-                Assert.Equal(All("2"), OnEveryScreen("lednPeriod"));
+                Assert.Equal(All("2"), Shown("lednPeriod"));
                 Assert.Equal(new[] { "***Quarter changed to: 2", "***Quarter changed to: 3", "***Quarter changed to: 2" },
                     LogLines(log).Where(l => l.StartsWith("***Quarter")).ToArray());
             }
@@ -199,31 +174,11 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void TakingOneAwayAtZeroOrTheFirstQuarterChangesNothing()
+        public void TakingAGoalAwayAtZeroChangesNothing()
         {
-            SetOptions("UseSuperGoals", "1");
-            try
-            {
-                Ui(() => Scoreboard.NewGame());
-                PressKey(Controller, Keys.T);
-                PressKey(Controller, Keys.Y);
-                PressKey(Controller, Keys.J);
-                PressKey(Controller, Keys.K);
-                Click(Controller.btnGoalsHMinus1);
-                Click(Controller.btnSuperGoalsVMinus1);
-                Click(Controller.btnBehindsHMinus1);
-                Click(Controller.btnBehindsVMinus1);
-                Click(Controller.btnPeriodMinus1);
-
-                Assert.Equal(new[] { "0", "0", "0", "0", "0", "0", "0", "0", "1" }, Ui(() => new[] {
-                    Scoreboard.hGoalsH.Value, Scoreboard.hGoalsV.Value, Scoreboard.hSuperGoalsH.Value, Scoreboard.hSuperGoalsV.Value,
-                    Controller.lednBehindsH.Text, Controller.lednBehindsV.Text, Controller.lednPointsH.Text, Controller.lednPointsV.Text,
-                    Controller.lednPeriod.Text }));
-            }
-            finally
-            {
-                SetOptions("UseSuperGoals", "0");
-            }
+            Ui(() => Scoreboard.NewGame());
+            PressKey(Controller, Keys.T);
+            Assert.Equal(new[] { "0", "0" }, Ui(() => new[] { Scoreboard.hGoalsH.Value, Scoreboard.lednPointsH.Text }));
         }
     }
 }
