@@ -1,11 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static Australian_Rules_Football_Scoreboard.Tests.ProgramFixture;
+using static Australian_Rules_Football_Scoreboard.Tests.Dialogs;
 
 namespace Australian_Rules_Football_Scoreboard.Tests
 {
@@ -160,28 +159,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             }
         }
 
-        /// <summary>
-        /// Starts the action, which opens a modal dialog, on the UI thread; answers the dialog once it shows
-        /// and waits until the action has finished.
-        /// </summary>
-        internal static void Answer<T>(Action action, Action<T> answer) where T : Form
-        {
-            bool done = false;
-            UiBegin(() =>
-            {
-                action();
-                Volatile.Write(ref done, true);
-            });
-            T dialog = WaitForForm<T>();
-            Ui(() => answer(dialog));
-            WaitUntil(() => Volatile.Read(ref done), 10);
-        }
-
-        private static void ScoreAndAnswer(Button button, Action<frmScoringPlayer> answer)
-        {
-            Answer(() => button.PerformClick(), answer);
-        }
-
         [Fact]
         public void TheScoringPlayersNumberAndRosterNameGoIntoTheLog()
         {
@@ -192,22 +169,20 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             try
             {
                 Ui(() => Scoreboard.NewGame());
-                string[] listed = null;
-                ScoreAndAnswer(Controller.btnGoalsHPlus1, d =>
+                frmScoringPlayer dialog = Open<frmScoringPlayer>(() => Controller.btnGoalsHPlus1.PerformClick());
+                string[] listed = Ui(() => dialog.lstPlayers.Items.Cast<object>().Select(o => o.ToString()).ToArray());
+                // Chosen with the mouse: the click on the list, then on OK, takes the focus there.
+                Ui(() =>
                 {
-                    listed = d.lstPlayers.Items.Cast<object>().Select(o => o.ToString()).ToArray();
-                    // Chosen with the mouse: the click on the list, then on OK, takes the focus there.
-                    d.lstPlayers.Focus();
-                    d.lstPlayers.SelectedIndex = 1;
-                    d.btnOK.Focus();
-                    d.btnOK.PerformClick();
+                    dialog.lstPlayers.Focus();
+                    dialog.lstPlayers.SelectedIndex = 1;
+                    dialog.btnOK.Focus();
                 });
+                Close(dialog, dialog.btnOK);
                 // Each time it asks, the number is typed where the cursor is and Enter is pressed.
-                ScoreAndAnswer(Controller.btnGoalsHPlus1, d =>
-                {
-                    d.ActiveControl.Text += "7";
-                    d.AcceptButton.PerformClick();
-                });
+                dialog = Open<frmScoringPlayer>(() => Controller.btnGoalsHPlus1.PerformClick());
+                Ui(() => dialog.ActiveControl.Text += "7");
+                Close(dialog, (Button)dialog.AcceptButton);
                 Assert.Equal(new[] { "7 - Jack Smith", "12 - Bob Jones" }, listed);
                 string[] lines = LogLines(log);
                 Assert.EndsWith("Home Goals: 1   Player: 12 Bob Jones", lines[lines.Length - 2]);
@@ -230,16 +205,12 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             try
             {
                 Ui(() => Scoreboard.NewGame());
-                ScoreAndAnswer(Controller.btnBehindsHPlus1, d =>
-                {
-                    d.txtPlayerNumber.Text = " 99 ";
-                    d.btnOK.PerformClick();
-                });
-                ScoreAndAnswer(Controller.btnGoalsHPlus1, d =>
-                {
-                    d.txtPlayerNumber.Text = "7";
-                    d.btnCancel.PerformClick();
-                });
+                frmScoringPlayer dialog = Open<frmScoringPlayer>(() => Controller.btnBehindsHPlus1.PerformClick());
+                Ui(() => dialog.txtPlayerNumber.Text = " 99 ");
+                Close(dialog, dialog.btnOK);
+                dialog = Open<frmScoringPlayer>(() => Controller.btnGoalsHPlus1.PerformClick());
+                Ui(() => dialog.txtPlayerNumber.Text = "7");
+                Close(dialog, dialog.btnCancel);
                 // The visitor is not prompted: its score is logged at once.
                 PressKey(Controller, Keys.F7);
 

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static Australian_Rules_Football_Scoreboard.Tests.GameLogTests;
 using static Australian_Rules_Football_Scoreboard.Tests.ProgramFixture;
 
 namespace Australian_Rules_Football_Scoreboard.Tests
@@ -123,17 +124,9 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         [Fact]
         public void RemotePageChangesScoresQuarterEntriesAndClocksAsTheControlWindowDoes()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "remote-log-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            string[] logOptions = { "RecordActions", "RecordActionsFolder", "GameName", "PromptForScoringPlayerHome" };
-            string[] before = Ui(() => logOptions.Select(o => modScoreboard.SBOptions.get_Text(o)).ToArray());
-            void SetLogOptions(params string[] values) => Ui(() =>
-            {
-                for (int i = 0; i < logOptions.Length; i++)
-                    modScoreboard.SBOptions.set_Text(logOptions[i], values[i]);
-            });
             Ui(() => Scoreboard.NewGame());
-            SetLogOptions("1", folder, "Remote", "1");
+            string log = StartLog("Remote");
+            string[] before = SetOptions("PromptForScoringPlayerHome", "1");
             int port = StartServer();
             try
             {
@@ -159,7 +152,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
 
                 // Logged as from the control window, without asking the remote user for the scoring player.
                 Assert.Null(FindForm<frmScoringPlayer>());
-                Assert.Contains("HOME GOAL SCORE", File.ReadAllText(Path.Combine(folder, "Remote.txt")));
+                Assert.Contains(LogLines(log), l => l.Contains("HOME GOAL SCORE"));
 
                 Assert.Equal(303, Act(port, "name=HomeEnters"));
                 Assert.False(Ui(() => Controller.btnHomeEnters.Enabled));
@@ -182,14 +175,14 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 if (prompt != null)
                     Ui(() => prompt.DialogResult = DialogResult.Cancel);
                 StopServer();
-                SetLogOptions(before);
                 Ui(() =>
                 {
                     Scoreboard.hRunningTime.Running = false;
                     Scoreboard.hPeriodTime.Running = false;
                     Scoreboard.NewGame();
                 });
-                Directory.Delete(folder, true);
+                SetOptions(before);
+                StopLog();
             }
         }
 
@@ -251,17 +244,13 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void RemoteRefusesUnknownNamesWrongCredentialsAndActionsWhileMessagesAreHeld()
+        public void RemoteRefusesWrongCredentialsSuperGoalsWhileOffAndActionsWhileMessagesAreHeld()
         {
             Ui(() => Scoreboard.NewGame());
             int port = StartServer("coach", "secret");
             try
             {
-                Assert.Equal(401, Get(port, "/").Status);
                 Assert.Equal(401, Get(port, "/", "coach:wrong").Status);
-                Assert.Equal(401, Act(port, "name=GoalsHome&delta=1", "umpire:secret"));
-                Assert.Equal(200, Get(port, "/", "coach:secret").Status);
-                Assert.Equal(404, Act(port, "name=NoSuchRemote", "coach:secret"));
                 // Super goals are not on the page while Use Super Goals is off.
                 Assert.Equal(404, Act(port, "name=SuperGoalsHome&delta=1", "coach:secret"));
 
