@@ -18,7 +18,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         private static string[] All(string value) => new[] { value, value };
 
         [Fact]
-        public void GoalButtonsAndKeysChangeGoalsAndPointsOnEveryScreen()
+        public void GoalButtonsAndKeysChangeGoalsAndPointsOnTheControlWindowAndScoreboard()
         {
             Ui(() => Scoreboard.NewGame());
             Click(Controller.btnGoalsHPlus1);
@@ -41,7 +41,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void BehindButtonsAndKeysChangeBehindsAndPointsOnEveryScreen()
+        public void BehindButtonsAndKeysChangeBehindsAndPointsOnTheControlWindowAndScoreboard()
         {
             Ui(() => Scoreboard.NewGame());
             PressKey(Controller, Keys.F5);
@@ -105,7 +105,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         }
 
         [Fact]
-        public void QuarterButtonsAndKeyChangeTheQuarterOnEveryScreenAndAreLogged()
+        public void QuarterButtonsAndKeyChangeTheQuarterOnTheControlWindowAndScoreboardAndAreLogged()
         {
             string log = StartLog("Quarter");
             try
