@@ -220,16 +220,23 @@ namespace Australian_Rules_Football_Scoreboard
         private void btnRosterHomeChange_Click(System.Object sender, System.EventArgs e)
         {
             var frmNewFile = new frmRosterFile();
-            if (frmNewFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            try
             {
-                // Assigning through the property reloads the roster and notifies the host before
-                // the editor opens on it.
-                RosterFile = frmNewFile.RosterFile;
-                My.MyProject.Forms.frmRosterEdit.EditRoster = m_oRoster;
-                My.MyProject.Forms.frmRosterEdit.ShowDialog();
+                if (frmNewFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    // Assigning through the property reloads the roster and notifies the host before
+                    // the editor opens on it.
+                    RosterFile = frmNewFile.RosterFile;
+                    My.MyProject.Forms.frmRosterEdit.EditRoster = m_oRoster;
+                    My.MyProject.Forms.frmRosterEdit.ShowDialog();
+                }
             }
-            // The picker is disposed whether or not OK was chosen.
-            frmNewFile.Dispose();
+            finally
+            {
+                // The picker is disposed whether or not OK was chosen, and when loading or editing
+                // throws.
+                frmNewFile.Dispose();
+            }
         }
 
         private void btnRosterHomeEdit_Click(System.Object sender, System.EventArgs e)

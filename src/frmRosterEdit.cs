@@ -29,6 +29,10 @@ namespace Australian_Rules_Football_Scoreboard
             // rows deleted in the grid are removed from the file too.
             if (DialogResult == (System.Windows.Forms.DialogResult.OK))
             {
+                // With no roster assigned, the players go into a new unsaved one that EditRoster
+                // returns.
+                if (m_oRoster == null)
+                    m_oRoster = new Roster();
                 m_oRoster.PlayerClear();
                 foreach (DataGridViewRow oRosterRow in dgvRoster.Rows)
                 {

@@ -406,7 +406,8 @@ class Roster : IEnumerable, IEnumerator
     private const string cFieldDelimiter = "\0";
     /// <summary>
     /// The list is cleared first, so an empty file name or a read failure leaves an empty roster.
-    /// Read errors are swallowed silently and Contents stays empty.
+    /// A missing file is a new team sheet and loads empty. A file that is there but can't be read
+    /// is reported and its name dropped, so no later save overwrites its players.
     /// </summary>
     public void LoadFromFile()
     {
@@ -421,6 +422,11 @@ class Roster : IEnumerable, IEnumerator
         catch (Exception exc)
         {
             ProjectData.SetProjectError(exc);
+            if (My.MyProject.Computer.FileSystem.FileExists(m_sFileName))
+            {
+                Interaction.MsgBox("Unable to load roster file: " + exc.Message, MsgBoxStyle.Exclamation, "Australian Rules Football Scoreboard");
+                m_sFileName = "";
+            }
             ProjectData.ClearProjectError();
         }
 

@@ -272,6 +272,12 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 Close(dialog, dialog.btnOk);
                 Assert.Equal("", Ui(() => Options.get_Text("RosterFileHome")));
                 Assert.Equal(0, Ui(() => modScoreboard.RosterHome.PlayerCount));
+
+                // Shown with no team sheet assigned, OK keeps the players in a new unsaved sheet.
+                editor = Open<frmRosterEdit>(() => My.MyProject.Forms.frmRosterEdit.ShowDialog());
+                Ui(() => editor.dgvRoster.Rows.Add("3", "Brown"));
+                Close(editor, editor.btnOK);
+                Assert.Equal("Brown", Ui(() => editor.EditRoster.get_PlayerByNumber("3").Name));
             });
             File.Delete(file);
         }
