@@ -1,13 +1,3 @@
-using System;
-using MD;
-using MD.FootyCOM;
-using GALRARIX.LED;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.ComponentModel;
-using System.IO.Ports;
-
 namespace Australian_Rules_Football_Scoreboard
 {
 	public partial class frmScoreboard : System.Windows.Forms.Form

@@ -455,57 +455,50 @@ namespace Australian_Rules_Football_Scoreboard
         {
             m_oRemoteBoxGoalsHChange.Title = "Home Goals";
             {
-                var withBlock = m_oRemoteBoxGoalsHChange;
                 object argvalue = m_oGoalsHRemote;
-                withBlock.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue);
+                m_oRemoteBoxGoalsHChange.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue);
                 m_oGoalsHRemote = (MD.HttpRemote.RemoteNumber)argvalue;
             }
 
             m_oRemoteBoxSuperGoalsHChange.Title = "Home Super Goals";
             {
-                var withBlock1 = m_oRemoteBoxSuperGoalsHChange;
                 object argvalue1 = m_oSuperGoalsHRemote;
-                withBlock1.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue1);
+                m_oRemoteBoxSuperGoalsHChange.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue1);
                 m_oSuperGoalsHRemote = (MD.HttpRemote.RemoteNumber)argvalue1;
             }
 
             m_oRemoteBoxBehindsHChange.Title = "Home Behinds";
             {
-                var withBlock2 = m_oRemoteBoxBehindsHChange;
                 object argvalue2 = m_oBehindsHRemote;
-                withBlock2.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue2);
+                m_oRemoteBoxBehindsHChange.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue2);
                 m_oBehindsHRemote = (MD.HttpRemote.RemoteNumber)argvalue2;
             }
 
             m_oRemoteBoxGoalsVChange.Title = "Visitor Goals";
             {
-                var withBlock3 = m_oRemoteBoxGoalsVChange;
                 object argvalue3 = m_oGoalsVRemote;
-                withBlock3.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue3);
+                m_oRemoteBoxGoalsVChange.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue3);
                 m_oGoalsVRemote = (MD.HttpRemote.RemoteNumber)argvalue3;
             }
 
             m_oRemoteBoxSuperGoalsVChange.Title = "Visitor Super Goals";
             {
-                var withBlock4 = m_oRemoteBoxSuperGoalsVChange;
                 object argvalue4 = m_oSuperGoalsVRemote;
-                withBlock4.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue4);
+                m_oRemoteBoxSuperGoalsVChange.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue4);
                 m_oSuperGoalsVRemote = (MD.HttpRemote.RemoteNumber)argvalue4;
             }
 
             m_oRemoteBoxBehindsVChange.Title = "Visitor Behinds";
             {
-                var withBlock5 = m_oRemoteBoxBehindsVChange;
                 object argvalue5 = m_oBehindsVRemote;
-                withBlock5.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue5);
+                m_oRemoteBoxBehindsVChange.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue5);
                 m_oBehindsVRemote = (MD.HttpRemote.RemoteNumber)argvalue5;
             }
 
             m_oRemoteBoxPeriodChange.Title = "Period";
             {
-                var withBlock6 = m_oRemoteBoxPeriodChange;
                 object argvalue6 = m_oPeriodRemote;
-                withBlock6.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue6);
+                m_oRemoteBoxPeriodChange.Content = BuildNumberPlus1Minus1ChangeBoxContent(ref argvalue6);
                 m_oPeriodRemote = (MD.HttpRemote.RemoteNumber)argvalue6;
             }
 
@@ -525,41 +518,36 @@ namespace Australian_Rules_Football_Scoreboard
             m_oRemoteBoxTimeOn.Content = BuildTimeOnBoxContent();
             m_oRemoteBoxBehindsHSet.Title = "Home Behinds";
             {
-                var withBlock7 = m_oRemoteBoxBehindsHSet;
                 MD.HttpRemote.RemoteNumber argoSetNumber = m_oBehindsHRemote;
-                withBlock7.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber, 50);
+                m_oRemoteBoxBehindsHSet.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber, 50);
                 m_oBehindsHRemote = argoSetNumber;
             }
 
             m_oRemoteBoxBehindsVSet.Title = "Visitor Behinds";
             {
-                var withBlock8 = m_oRemoteBoxBehindsVSet;
                 MD.HttpRemote.RemoteNumber argoSetNumber1 = m_oBehindsVRemote;
-                withBlock8.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber1, 50);
+                m_oRemoteBoxBehindsVSet.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber1, 50);
                 m_oBehindsVRemote = argoSetNumber1;
             }
 
             m_oRemoteBoxPeriodSet.Title = "Period";
             {
-                var withBlock9 = m_oRemoteBoxPeriodSet;
                 MD.HttpRemote.RemoteNumber argoSetNumber2 = m_oPeriodRemote;
-                withBlock9.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber2, 50);
+                m_oRemoteBoxPeriodSet.Content = BuildNumberSetRemoteBoxContent(ref argoSetNumber2, 50);
                 m_oPeriodRemote = argoSetNumber2;
             }
 
             m_oRemoteBoxPeriodTimeSet.Title = "Period Time";
             {
-                var withBlock10 = m_oRemoteBoxPeriodTimeSet;
                 MD.HttpRemote.RemoteTime argoSetTime = m_oPeriodTimeRemote;
-                withBlock10.Content = BuildTimeSetBoxContent(ref argoSetTime);
+                m_oRemoteBoxPeriodTimeSet.Content = BuildTimeSetBoxContent(ref argoSetTime);
                 m_oPeriodTimeRemote = argoSetTime;
             }
 
             m_oRemoteBoxRunningTimeSet.Title = "Running Time";
             {
-                var withBlock11 = m_oRemoteBoxRunningTimeSet;
                 MD.HttpRemote.RemoteTime argoSetTime1 = m_oRunningTimeRemote;
-                withBlock11.Content = BuildTimeSetBoxContent(ref argoSetTime1);
+                m_oRemoteBoxRunningTimeSet.Content = BuildTimeSetBoxContent(ref argoSetTime1);
                 m_oRunningTimeRemote = argoSetTime1;
             }
         }
@@ -601,36 +589,33 @@ namespace Australian_Rules_Football_Scoreboard
         private void AttachContentTokens()
         {
             m_oRemoteServer.ContentTokenHandler = m_oContentTokenHandler;
+            m_oContentTokenHandler["GoalsHomeChange"] = m_oRemoteBoxGoalsHChange;
+            m_oContentTokenHandler["BehindsHomeChange"] = m_oRemoteBoxBehindsHChange;
+            m_oContentTokenHandler["GoalsVisitorChange"] = m_oRemoteBoxGoalsVChange;
+            m_oContentTokenHandler["BehindsVisitorChange"] = m_oRemoteBoxBehindsVChange;
+            if (UseSuperGoals())
             {
-                var withBlock = m_oContentTokenHandler;
-                withBlock["GoalsHomeChange"] = m_oRemoteBoxGoalsHChange;
-                withBlock["BehindsHomeChange"] = m_oRemoteBoxBehindsHChange;
-                withBlock["GoalsVisitorChange"] = m_oRemoteBoxGoalsVChange;
-                withBlock["BehindsVisitorChange"] = m_oRemoteBoxBehindsVChange;
-                if (UseSuperGoals())
-                {
-                    withBlock["SuperGoalsHomeChange"] = m_oRemoteBoxSuperGoalsHChange;
-                    withBlock["SuperGoalsVisitorChange"] = m_oRemoteBoxSuperGoalsVChange;
-                }
-                else
-                {
-                    withBlock["SuperGoalsHomeChange"] = new MD.HttpRemote.RemoteContentHtml();
-                    withBlock["SuperGoalsVisitorChange"] = new MD.HttpRemote.RemoteContentHtml();
-                }
-                withBlock["PeriodChange"] = m_oRemoteBoxPeriodChange;
-                withBlock["ClocksChange"] = m_oRemoteBoxClocksChange;
-                withBlock["Enters"] = m_oRemoteBoxEnters;
-                withBlock["Buzzer"] = m_oRemoteBoxBuzzer;
-                withBlock["Slideshow"] = m_oRemoteBoxSlideshow;
-                withBlock["ScrollingText"] = m_oRemoteBoxScrollingText;
-                withBlock["Videos"] = m_oRemoteBoxVideos;
-                withBlock["TimeOn"] = m_oRemoteBoxTimeOn;
-                withBlock["BehindsHomeSet"] = m_oRemoteBoxBehindsHSet;
-                withBlock["BehindsVisitorSet"] = m_oRemoteBoxBehindsVSet;
-                withBlock["PeriodSet"] = m_oRemoteBoxPeriodSet;
-                withBlock["PeriodTimeSet"] = m_oRemoteBoxPeriodTimeSet;
-                withBlock["RunningTimeSet"] = m_oRemoteBoxRunningTimeSet;
+                m_oContentTokenHandler["SuperGoalsHomeChange"] = m_oRemoteBoxSuperGoalsHChange;
+                m_oContentTokenHandler["SuperGoalsVisitorChange"] = m_oRemoteBoxSuperGoalsVChange;
             }
+            else
+            {
+                m_oContentTokenHandler["SuperGoalsHomeChange"] = new MD.HttpRemote.RemoteContentHtml();
+                m_oContentTokenHandler["SuperGoalsVisitorChange"] = new MD.HttpRemote.RemoteContentHtml();
+            }
+            m_oContentTokenHandler["PeriodChange"] = m_oRemoteBoxPeriodChange;
+            m_oContentTokenHandler["ClocksChange"] = m_oRemoteBoxClocksChange;
+            m_oContentTokenHandler["Enters"] = m_oRemoteBoxEnters;
+            m_oContentTokenHandler["Buzzer"] = m_oRemoteBoxBuzzer;
+            m_oContentTokenHandler["Slideshow"] = m_oRemoteBoxSlideshow;
+            m_oContentTokenHandler["ScrollingText"] = m_oRemoteBoxScrollingText;
+            m_oContentTokenHandler["Videos"] = m_oRemoteBoxVideos;
+            m_oContentTokenHandler["TimeOn"] = m_oRemoteBoxTimeOn;
+            m_oContentTokenHandler["BehindsHomeSet"] = m_oRemoteBoxBehindsHSet;
+            m_oContentTokenHandler["BehindsVisitorSet"] = m_oRemoteBoxBehindsVSet;
+            m_oContentTokenHandler["PeriodSet"] = m_oRemoteBoxPeriodSet;
+            m_oContentTokenHandler["PeriodTimeSet"] = m_oRemoteBoxPeriodTimeSet;
+            m_oContentTokenHandler["RunningTimeSet"] = m_oRemoteBoxRunningTimeSet;
         }
     }
 }

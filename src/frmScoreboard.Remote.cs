@@ -380,12 +380,12 @@ namespace Australian_Rules_Football_Scoreboard
 
 		private void tmrFlashButtons_Tick(object sender, EventArgs e)
 		{
-			dg = !dg;
-			if (My.MyProject.Forms.frmController.btnPlayStart.Enabled & dg)
+			m_FlashOn = !m_FlashOn;
+			if (My.MyProject.Forms.frmController.btnPlayStart.Enabled & m_FlashOn)
 				My.MyProject.Forms.frmController.btnPlayStart.BackColor = System.Drawing.Color.Red;
 			else
 				My.MyProject.Forms.frmController.btnPlayStart.BackColor = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control);
-			if (My.MyProject.Forms.frmController.btnPeriodTimeStartStop.Enabled & (hPeriodTime.Running == false) & dg)
+			if (My.MyProject.Forms.frmController.btnPeriodTimeStartStop.Enabled & (hPeriodTime.Running == false) & m_FlashOn)
 				My.MyProject.Forms.frmController.btnPeriodTimeStartStop.BackColor = System.Drawing.Color.Red;
 			else
 				My.MyProject.Forms.frmController.btnPeriodTimeStartStop.BackColor = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control);

@@ -667,7 +667,7 @@ namespace Australian_Rules_Football_Scoreboard
                     {
                         // The new game starts only if the dialog returns OK. Options are applied
                         // before NewGame so the new game uses the settings just chosen.
-                        if (My.MyProject.Forms.frmNewGame.ShowDialog((IWin32Window)My.MyProject.Forms.frmController) == DialogResult.OK)
+                        if (My.MyProject.Forms.frmNewGame.ShowDialog(My.MyProject.Forms.frmController) == DialogResult.OK)
                         {
                             My.MyProject.Forms.frmController.ApplyOptions();
                             NewGame();
@@ -817,20 +817,20 @@ namespace Australian_Rules_Football_Scoreboard
         /// </summary>
         internal void LaunchOptions(OptionsActiveTab ActiveTab, bool HideOtherTabs = false, MD.Options.OptionStore SourceOptionStore = null)
         {
-            Form Owner;
+            Form owner;
             if (!My.MyProject.Forms.frmController.Visible)
             {
-                Owner = this;
+                owner = this;
             }
             else
             {
-                Owner = My.MyProject.Forms.frmController;
+                owner = My.MyProject.Forms.frmController;
             }
 
             My.MyProject.Forms.frmOptions.ActiveTab = ActiveTab;
             My.MyProject.Forms.frmOptions.HideOtherTabs = HideOtherTabs;
             My.MyProject.Forms.frmOptions.SourceOptionStore = SourceOptionStore;
-            if (My.MyProject.Forms.frmOptions.ShowDialog((IWin32Window)Owner) == DialogResult.OK)
+            if (My.MyProject.Forms.frmOptions.ShowDialog(owner) == DialogResult.OK)
             {
                 // Options are applied only when the dialog returns OK. Cancel leaves the current
                 // settings alone.
@@ -886,25 +886,25 @@ namespace Australian_Rules_Football_Scoreboard
                 // Recording is suppressed while the clocks are reset, so these resets are not
                 // logged as separate changes. The flag's earlier value is restored afterwards, not
                 // forced to false, so an outer suppression stays in force.
-                bool SncTemp = m_SkipRecording;
+                bool SkipRecording = m_SkipRecording;
                 m_SkipRecording = true;
-                hRunningTime.Time = new TimeSpan(0L);
+                hRunningTime.Time = TimeSpan.Zero;
                 // The period clock is reloaded with the full configured period length. The running
                 // clock restarts from zero.
                 hPeriodTime.Time = SBOptions.get_Time("PeriodLength");
-                m_SkipRecording = SncTemp;
+                m_SkipRecording = SkipRecording;
                 // One combined entry is logged after the reset, in place of the suppressed
                 // per-clock entries.
                 LogTime("Play Start Times");
-                // When the IncrementPeriodUponCKey option is set, starting play also moves to the
+                // When the IncrementPeriodUponCKey flag is set, starting play also moves to the
                 // next period. The same save and restore of the recording flag keeps this change
                 // out of the log.
                 if (IncrementPeriodUponCKey)
                 {
-                    bool SncTemp1 = m_SkipRecording;
+                    bool SkipRecordingBeforePeriod = m_SkipRecording;
                     m_SkipRecording = true;
                     hPeriod.Value = Conversions.ToString(ToDouble(hPeriod.Value) + 1);
-                    m_SkipRecording = SncTemp1;
+                    m_SkipRecording = SkipRecordingBeforePeriod;
                 }
 
                 // The clocks are started only after both are reset, so they never run with the old

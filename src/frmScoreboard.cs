@@ -1,11 +1,8 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using System.Threading;
 using System.Windows.Forms;
-using System.Web;
 
 namespace Australian_Rules_Football_Scoreboard
 {
@@ -107,17 +104,17 @@ namespace Australian_Rules_Football_Scoreboard
 		private long m_iBreakSecondsLast;
 		private bool m_LastHRT_WarningShown;
 		private bool m_LastHRT_ShotShown;
-		private bool dg;
-		private long db;
-		private long df;
+		private bool m_FlashOn;
+		private long m_iPointsHLast;
+		private long m_iPointsVLast;
 
 		[AccessedThroughProperty("m_oRemoteServer")]
 		private MD.HttpRemote.HttpRemoteServer _m_oRemoteServer;
 		[AccessedThroughProperty("m_oContentTokenHandler")]
 		private MD.HttpRemote.ContentTokenHandler _m_oContentTokenHandler;
 		/// <summary>
-		/// Set while a value arrives from the browser remote, so the resulting change is not sent
-		/// back to the remote.
+		/// Set while a value arrives from the browser remote, so LogScoring does not ask for the
+		/// scoring player.
 		/// </summary>
 		private bool m_WebRemoteSetting;
 
@@ -161,17 +158,14 @@ namespace Australian_Rules_Football_Scoreboard
 		/// changes.
 		/// </summary>
 		internal bool m_SkipRecording;
-		/// <summary>
-		/// Set from configuration and decides whether the running clock may be started.
-		/// </summary>
 		private bool AllowStartRunningClock;
 		/// <summary>
 		/// Decides whether pressing C also advances the period number.
 		/// </summary>
 		private bool IncrementPeriodUponCKey;
 		/// <summary>
-		/// Remembers the last display screen chosen, so the view can return to it after a temporary
-		/// screen such as a slideshow or video.
+		/// The output screen chosen at the last ApplyOptions, so that a change of output screen is
+		/// noticed.
 		/// </summary>
 		private string m_sPrevSelectedDisplayScreen;
 

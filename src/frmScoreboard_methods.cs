@@ -14,7 +14,6 @@ namespace Australian_Rules_Football_Scoreboard
 
     public partial class frmScoreboard : System.Windows.Forms.Form
     {
-        // Properties
         internal bool ShowingScrollingText
         {
             get
@@ -23,7 +22,6 @@ namespace Australian_Rules_Football_Scoreboard
             }
         }
 
-        // Methods
         internal void ApplyOptions()
         {
             if (Conversion.Val(modScoreboard.SBOptions.get_Text("ShowControlScreen")) == 0.0)
@@ -67,85 +65,51 @@ namespace Australian_Rules_Football_Scoreboard
             // afterwards and stored into the option again. A null coming back is stored as the
             // default Color.
             Control control = this;
-            Type type2 = typeof(LEDNumber);
-            string text = "BackColor";
+            Type controlType = typeof(LEDNumber);
+            string propertyName = "BackColor";
             object PropertyValue = modScoreboard.SBOptions.get_Color("NumberBackground");
-            Collection Args = null;
-            CommonFunctions.SetProperty(ref control, ref type2, ref text, ref PropertyValue, ref Args);
+            Collection exclude = null;
+            CommonFunctions.SetProperty(ref control, ref controlType, ref propertyName, ref PropertyValue, ref exclude);
             modScoreboard.SBOptions.set_Color("NumberBackground", (PropertyValue == null) ? default(Color) : (Color)PropertyValue);
             control = this;
-            type2 = typeof(LEDTime);
-            text = "BackColor";
+            controlType = typeof(LEDTime);
+            propertyName = "BackColor";
             PropertyValue = modScoreboard.SBOptions.get_Color("NumberBackground");
-            Args = null;
-            CommonFunctions.SetProperty(ref control, ref type2, ref text, ref PropertyValue, ref Args);
+            exclude = null;
+            CommonFunctions.SetProperty(ref control, ref controlType, ref propertyName, ref PropertyValue, ref exclude);
             modScoreboard.SBOptions.set_Color("NumberBackground", (PropertyValue == null) ? default(Color) : (Color)PropertyValue);
             control = this;
-            type2 = typeof(LEDTime);
-            text = "SeparatorColor";
+            controlType = typeof(LEDTime);
+            propertyName = "SeparatorColor";
             PropertyValue = modScoreboard.SBOptions.get_Color("TeamTitles");
-            Args = null;
-            CommonFunctions.SetProperty(ref control, ref type2, ref text, ref PropertyValue, ref Args);
+            exclude = null;
+            CommonFunctions.SetProperty(ref control, ref controlType, ref propertyName, ref PropertyValue, ref exclude);
             modScoreboard.SBOptions.set_Color("TeamTitles", (PropertyValue == null) ? default(Color) : (Color)PropertyValue);
-            Label lblTeamNameH = this.lblTeamNameH;
-            OptionStore store = modScoreboard.SBOptions;
-            lblTeamNameH.ForeColor = (Color)store.get_Color("TeamTitles");
-            Label lblTeamNameV = this.lblTeamNameV;
-            store = modScoreboard.SBOptions;
-            lblTeamNameV.ForeColor = (Color)store.get_Color("TeamTitles");
-            LEDNumber lednGoalsH = this.lednGoalsH;
-            store = modScoreboard.SBOptions;
-            lednGoalsH.ForeColor = (Color)store.get_Color("Scores");
-            LEDNumber lednBehindsH = this.lednBehindsH;
-            store = modScoreboard.SBOptions;
-            lednBehindsH.ForeColor = (Color)store.get_Color("Scores");
-            LEDNumber lednPointsH = this.lednPointsH;
-            store = modScoreboard.SBOptions;
-            lednPointsH.ForeColor = (Color)store.get_Color("Scores");
-            LEDNumber lednGoalsV = this.lednGoalsV;
-            store = modScoreboard.SBOptions;
-            lednGoalsV.ForeColor = (Color)store.get_Color("Scores");
-            LEDNumber lednBehindsV = this.lednBehindsV;
-            store = modScoreboard.SBOptions;
-            lednBehindsV.ForeColor = (Color)store.get_Color("Scores");
-            LEDNumber lednPointsV = this.lednPointsV;
-            store = modScoreboard.SBOptions;
-            lednPointsV.ForeColor = (Color)store.get_Color("Scores");
+            this.lblTeamNameH.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
+            this.lblTeamNameV.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
+            this.lednGoalsH.ForeColor = modScoreboard.SBOptions.get_Color("Scores");
+            this.lednBehindsH.ForeColor = modScoreboard.SBOptions.get_Color("Scores");
+            this.lednPointsH.ForeColor = modScoreboard.SBOptions.get_Color("Scores");
+            this.lednGoalsV.ForeColor = modScoreboard.SBOptions.get_Color("Scores");
+            this.lednBehindsV.ForeColor = modScoreboard.SBOptions.get_Color("Scores");
+            this.lednPointsV.ForeColor = modScoreboard.SBOptions.get_Color("Scores");
             if (modScoreboard.GetDisplayScreenClock() == modScoreboard.DisplayScreenClockEnum.PeriodTime)
             {
-                LEDTime ledtRunningTime = this.ledtRunningTime;
-                store = modScoreboard.SBOptions;
-                ledtRunningTime.ForeColor = (Color)store.get_Color("PeriodTime");
+                this.ledtRunningTime.ForeColor = modScoreboard.SBOptions.get_Color("PeriodTime");
             }
             else
             {
-                LEDTime time14 = this.ledtRunningTime;
-                store = modScoreboard.SBOptions;
-                time14.ForeColor = (Color)store.get_Color("RunningTime");
+                this.ledtRunningTime.ForeColor = modScoreboard.SBOptions.get_Color("RunningTime");
             }
-            LEDTime ledtPeriodTime = this.ledtPeriodTime;
-            store = modScoreboard.SBOptions;
-            ledtPeriodTime.ForeColor = (Color)store.get_Color("PeriodTime");
-            LEDNumber lednPeriod = this.lednPeriod;
-            store = modScoreboard.SBOptions;
-            lednPeriod.ForeColor = (Color)store.get_Color("Quarter");
-            LEDTime ledtTimeOfDay = this.ledtTimeOfDay;
-            store = modScoreboard.SBOptions;
-            ledtTimeOfDay.ForeColor = (Color)store.get_Color("TimeOfDay");
-            Label lblQuarter = this.lblQuarter;
-            store = modScoreboard.SBOptions;
-            lblQuarter.ForeColor = (Color)store.get_Color("TeamTitles");
-            Label lblCreatedBy = this.lblCreatedBy;
-            store = modScoreboard.SBOptions;
-            lblCreatedBy.ForeColor = (Color)store.get_Color("TeamTitles");
-            TextScroll scrollText = this.ScrollText;
-            store = modScoreboard.SBOptions;
-            scrollText.BackColor = (Color)store.get_Color("ScrollingTextBackColor");
-            My.MyProject.Forms.frmSB128x64.ScrollText.BackColor = (Color)modScoreboard.SBOptions.get_Color("ScrollingTextBackColor");
-            Label lblScrollScore = this.lblScrollScore;
-            store = modScoreboard.SBOptions;
-            lblScrollScore.ForeColor = (Color)store.get_Color("TeamTitles");
-            My.MyProject.Forms.frmSB128x64.lblScrollScore.ForeColor = (Color)modScoreboard.SBOptions.get_Color("TeamTitles");
+            this.ledtPeriodTime.ForeColor = modScoreboard.SBOptions.get_Color("PeriodTime");
+            this.lednPeriod.ForeColor = modScoreboard.SBOptions.get_Color("Quarter");
+            this.ledtTimeOfDay.ForeColor = modScoreboard.SBOptions.get_Color("TimeOfDay");
+            this.lblQuarter.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
+            this.lblCreatedBy.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
+            this.ScrollText.BackColor = modScoreboard.SBOptions.get_Color("ScrollingTextBackColor");
+            My.MyProject.Forms.frmSB128x64.ScrollText.BackColor = modScoreboard.SBOptions.get_Color("ScrollingTextBackColor");
+            this.lblScrollScore.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
+            My.MyProject.Forms.frmSB128x64.lblScrollScore.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
             this.lblTeamNameH.Text = modScoreboard.SBOptions.get_Text("TeamNameHome");
             this.lblTeamNameV.Text = modScoreboard.SBOptions.get_Text("TeamNameVisitor");
             this.picTeamLogoH.ImageLocation = modScoreboard.SBOptions.get_Picture("TeamLogoHome");
@@ -155,8 +119,8 @@ namespace Australian_Rules_Football_Scoreboard
             this.psBreak.SoundLocation = modScoreboard.SBOptions.get_Sound("EndOfBreak");
             this.psPeriodStart.SoundLocation = modScoreboard.SBOptions.get_Sound("PeriodStart");
             this.psPeriodStop.SoundLocation = modScoreboard.SBOptions.get_Sound("PeriodStop");
-            Args = null;
-            CommonFunctions.SetDigitType(this, modScoreboard.SBOptions.get_DigitType("DigitType"), ref Args);
+            exclude = null;
+            CommonFunctions.SetDigitType(this, modScoreboard.SBOptions.get_DigitType("DigitType"), ref exclude);
             this.MyHighlight.BackColor = modScoreboard.SBOptions.get_Color("SelectedElement");
             // Val followed by Math.Round turns text such as "2.6" into 3 and empty text into 0.
             // The checked cast throws only if the value is outside the long range.
@@ -179,20 +143,16 @@ namespace Australian_Rules_Football_Scoreboard
             // wipe the period time.
             if (((modScoreboard.LeftClockMode == modScoreboard.LeftClockModeEnum.Running) || (modScoreboard.LeftClockMode == modScoreboard.LeftClockModeEnum.NotSet)) && ((modScoreboard.RightClockMode == modScoreboard.RightClockModeEnum.Period) || (modScoreboard.RightClockMode == modScoreboard.RightClockModeEnum.NotSet)))
             {
-                if (this.hRunningTime.Time == new TimeSpan(0L))
+                if (this.hRunningTime.Time == TimeSpan.Zero)
                 {
-                    MD.Handlers.TimeHandler time19 = this.hPeriodTime;
-                    store = modScoreboard.SBOptions;
-                    time19.Time = (TimeSpan)store.get_Time("PeriodLength");
+                    this.hPeriodTime.Time = modScoreboard.SBOptions.get_Time("PeriodLength");
                 }
             }
             // Only the font name and style come from options. The size is kept from each form's
             // current scroll font, because the large and small screens use different sizes. The
             // style text must convert to an integer, or Conversions.ToInteger throws.
-            Font font = new Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), this.ScrollText.Font.Size, (FontStyle)Conversions.ToInteger(modScoreboard.SBOptions.get_Text("ScrollingTextFontStyle")));
-            Font font2 = new Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), My.MyProject.Forms.frmSB128x64.ScrollText.Font.Size, (FontStyle)Conversions.ToInteger(modScoreboard.SBOptions.get_Text("ScrollingTextFontStyle")));
-            this.ScrollText.Font = font;
-            My.MyProject.Forms.frmSB128x64.ScrollText.Font = font2;
+            this.ScrollText.Font = new Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), this.ScrollText.Font.Size, (FontStyle)Conversions.ToInteger(modScoreboard.SBOptions.get_Text("ScrollingTextFontStyle")));
+            My.MyProject.Forms.frmSB128x64.ScrollText.Font = new Font(modScoreboard.SBOptions.get_Text("ScrollingTextFontName"), My.MyProject.Forms.frmSB128x64.ScrollText.Font.Size, (FontStyle)Conversions.ToInteger(modScoreboard.SBOptions.get_Text("ScrollingTextFontStyle")));
             // The scoreboard is re-shown from video only when the small-output-screen option
             // changed since the last apply. The new value is then remembered so that later applies
             // skip this step.
@@ -275,26 +235,25 @@ namespace Australian_Rules_Football_Scoreboard
         {
             if (!(this.m_SkipRecording || (Operators.CompareString(modScoreboard.SBOptions.get_Text("RecordActions"), "1", false) != 0)))
             {
-                string text = modScoreboard.SBOptions.get_Text("RecordActionsFolder");
-                if (Operators.CompareString(text, "", false) != 0)
+                string folder = modScoreboard.SBOptions.get_Text("RecordActionsFolder");
+                if (Operators.CompareString(folder, "", false) != 0)
                 {
-                    if (!text.EndsWith(@"\"))
+                    if (!folder.EndsWith(@"\"))
                     {
-                        text = text + @"\";
+                        folder = folder + @"\";
                     }
-                    string str = modScoreboard.SBOptions.get_Text("GameName");
-                    if (Operators.CompareString(str, "", false) != 0)
+                    string gameName = modScoreboard.SBOptions.get_Text("GameName");
+                    if (Operators.CompareString(gameName, "", false) != 0)
                     {
-                        string path = text + str + ".txt";
+                        string path = folder + gameName + ".txt";
                         try
                         {
                             File.AppendAllText(path, ActionInfo + "\r\n");
                         }
-                        catch (Exception exception1)
+                        catch (Exception exc)
                         {
-                            ProjectData.SetProjectError(exception1);
-                            Exception exception = exception1;
-                            Interaction.MsgBox("Unable to write to game log file: " + exception.Message + "\r\n\r\nYou can change the log folder or disable logging in the Options on the Other Settings tab.", MsgBoxStyle.Exclamation, "Australian Rules Football Scoreboard");
+                            ProjectData.SetProjectError(exc);
+                            Interaction.MsgBox("Unable to write to game log file: " + exc.Message + "\r\n\r\nYou can change the log folder or disable logging in the Options on the Other Settings tab.", MsgBoxStyle.Exclamation, "Australian Rules Football Scoreboard");
                             ProjectData.ClearProjectError();
                         }
                     }
@@ -326,7 +285,7 @@ namespace Australian_Rules_Football_Scoreboard
 
         internal void LogEvent(string Action)
         {
-            string ActionInfo = string.Concat(new string[] { "***", Action, " ", Strings.FormatDateTime(DateAndTime.TimeOfDay, DateFormat.LongTime), "\r\n" });
+            string ActionInfo = "***" + Action + " " + Strings.FormatDateTime(DateAndTime.TimeOfDay, DateFormat.LongTime) + "\r\n";
             this.LogAction(ref ActionInfo);
         }
 
@@ -338,21 +297,21 @@ namespace Australian_Rules_Football_Scoreboard
 
         /// <summary>
         /// Stops the period clock when time-on is enabled and either team's points went up since
-        /// the last call. db and df hold the points from the previous call and are refreshed on
-        /// every call, even when logging is off. Comparing against them this way means a score
-        /// correction that lowers points does not stop the clock.
+        /// the last call. m_iPointsHLast and m_iPointsVLast hold the points from the previous call
+        /// and are refreshed on every call, even when logging is off. Comparing against them this
+        /// way means a score correction that lowers points does not stop the clock.
         /// </summary>
         internal void LogScoring(modScoreboard.TeamEnum Team, string Action, string ScoreLabel, string NewScore)
         {
             Player player = null;
             // | is used instead of ||, so both comparisons are always evaluated. This gives the
             // same result here, because neither side has side effects.
-            if ((Operators.CompareString(modScoreboard.SBOptions.get_Text("TimeOn"), "1", false) == 0) && ((this.db < Conversion.Val(this.lednPointsH.Text)) | (this.df < Conversion.Val(this.lednPointsV.Text))))
+            if ((Operators.CompareString(modScoreboard.SBOptions.get_Text("TimeOn"), "1", false) == 0) && ((this.m_iPointsHLast < Conversion.Val(this.lednPointsH.Text)) | (this.m_iPointsVLast < Conversion.Val(this.lednPointsV.Text))))
             {
                 this.hPeriodTime.Running = false;
             }
-            this.db = checked((long)Math.Round(Conversion.Val(this.lednPointsH.Text)));
-            this.df = checked((long)Math.Round(Conversion.Val(this.lednPointsV.Text)));
+            this.m_iPointsHLast = checked((long)Math.Round(Conversion.Val(this.lednPointsH.Text)));
+            this.m_iPointsVLast = checked((long)Math.Round(Conversion.Val(this.lednPointsV.Text)));
             if (!(this.m_SkipRecording || (Operators.CompareString(modScoreboard.SBOptions.get_Text("RecordActions"), "1", false) != 0)))
             {
                 string actionInfo = (((("   " + Action + " ") + Strings.FormatDateTime(DateAndTime.TimeOfDay, DateFormat.LongTime)) + " Duration: " + this.hRunningTime.DisplayText) + " Period: " + this.ledtPeriodTime.Text) + " " + ScoreLabel + ": " + NewScore;
@@ -412,16 +371,14 @@ namespace Australian_Rules_Football_Scoreboard
         /// </summary>
         internal void NewGame()
         {
-            bool flag = this.m_SkipRecording;
+            bool SkipRecording = this.m_SkipRecording;
             this.m_SkipRecording = true;
             modScoreboard.LeftClockMode = modScoreboard.LeftClockModeEnum.NotSet;
             // Clock modes go back to NotSet. The running clock goes to zero and the period clock
             // to the configured length, which matches the reset condition in ApplyOptions.
-            this.hRunningTime.Time = new TimeSpan(0L);
+            this.hRunningTime.Time = TimeSpan.Zero;
             modScoreboard.RightClockMode = modScoreboard.RightClockModeEnum.NotSet;
-            MD.Handlers.TimeHandler time4 = this.hPeriodTime;
-            OptionStore store2 = modScoreboard.SBOptions;
-            time4.Time = (TimeSpan)store2.get_Time("PeriodLength");
+            this.hPeriodTime.Time = modScoreboard.SBOptions.get_Time("PeriodLength");
             this.hGoalsH.Value = Conversions.ToString(0);
             this.hSuperGoalsH.Value = Conversions.ToString(0);
             this.hGoalsV.Value = Conversions.ToString(0);
@@ -429,7 +386,7 @@ namespace Australian_Rules_Football_Scoreboard
             this.hBehindsH.Value = Conversions.ToString(0);
             this.hBehindsV.Value = Conversions.ToString(0);
             this.hPeriod.Value = Conversions.ToString(1L);
-            this.m_SkipRecording = flag;
+            this.m_SkipRecording = SkipRecording;
             this.IncrementPeriodUponCKey = false;
             string ActionInfo = "Game Date: " + Conversions.ToString(DateAndTime.Now.Date) + "\r\n";
             this.LogAction(ref ActionInfo);
@@ -443,9 +400,8 @@ namespace Australian_Rules_Football_Scoreboard
         {
             if (!Information.IsNothing(this.m_oStretchMain))
             {
-                Stretch stretchMain = this.m_oStretchMain;
-                Collection Width = null;
-                stretchMain.StretchProps(ref Width);
+                Collection exclude = null;
+                this.m_oStretchMain.StretchProps(ref exclude);
             }
         }
 
@@ -453,9 +409,8 @@ namespace Australian_Rules_Football_Scoreboard
         {
             if (!Information.IsNothing(this.m_oStretchScrollingText))
             {
-                Stretch stretchScrollingText = this.m_oStretchScrollingText;
-                Collection Width = null;
-                stretchScrollingText.StretchProps(ref Width);
+                Collection exclude = null;
+                this.m_oStretchScrollingText.StretchProps(ref exclude);
             }
         }
 
@@ -477,33 +432,24 @@ namespace Australian_Rules_Football_Scoreboard
                     // 20, so a larger setting gives a smaller delay. For example, with a maximum
                     // of 100 and a setting of 30, the delay is 100 - 30 + 20 = 90. The small
                     // screens use 1.6 times that delay, so they get 144.
-                    long num = checked((long)Math.Round(Convert.ToDouble(My.MyProject.Forms.frmController.nudScrollingTextSpeedDelay.Maximum) - Conversions.ToDouble(modScoreboard.SBOptions.get_Text("ScrollingTextSpeedDelay")) + 20.0));
-                    this.ScrollText.SpeedDelay = num;
-                    My.MyProject.Forms.frmSB128x64.ScrollText.SpeedDelay = checked((long)Math.Round((double)(num * 1.6)));
-                    My.MyProject.Forms.frmSB160x224.ScrollText.SpeedDelay = checked((long)Math.Round((double)(num * 1.6)));
-                    TextScroll scrollText = this.ScrollText;
-                    OptionStore sBOptions = modScoreboard.SBOptions;
-                    string str = "ScrollingTextForeColor";
-                    Color color = (Color)sBOptions.get_Color(str);
+                    long speedDelay = checked((long)Math.Round(Convert.ToDouble(My.MyProject.Forms.frmController.nudScrollingTextSpeedDelay.Maximum) - Conversions.ToDouble(modScoreboard.SBOptions.get_Text("ScrollingTextSpeedDelay")) + 20.0));
+                    this.ScrollText.SpeedDelay = speedDelay;
+                    My.MyProject.Forms.frmSB128x64.ScrollText.SpeedDelay = checked((long)Math.Round(speedDelay * 1.6));
+                    My.MyProject.Forms.frmSB160x224.ScrollText.SpeedDelay = checked((long)Math.Round(speedDelay * 1.6));
+                    Color color = modScoreboard.SBOptions.get_Color("ScrollingTextForeColor");
                     // ScrollOnce takes the colour by ref, so whatever comes back is written to the
                     // option again. The same text is scrolled on all three output forms whichever
                     // one is visible, so switching screens mid-message stays consistent.
-                    scrollText.ScrollOnce(ref Text, ref color);
-                    sBOptions.set_Color(str, color);
+                    this.ScrollText.ScrollOnce(ref Text, ref color);
+                    modScoreboard.SBOptions.set_Color("ScrollingTextForeColor", color);
                     this.lblScrollScore.Text = "H: " + this.lednPointsH.Text + "     V: " + this.lednPointsV.Text;
-                    TextScroll textScroll = My.MyProject.Forms.frmSB128x64.ScrollText;
-                    sBOptions = modScoreboard.SBOptions;
-                    str = "ScrollingTextForeColor";
-                    color = (Color)sBOptions.get_Color(str);
-                    textScroll.ScrollOnce(ref Text, ref color);
-                    sBOptions.set_Color(str, color);
+                    color = modScoreboard.SBOptions.get_Color("ScrollingTextForeColor");
+                    My.MyProject.Forms.frmSB128x64.ScrollText.ScrollOnce(ref Text, ref color);
+                    modScoreboard.SBOptions.set_Color("ScrollingTextForeColor", color);
                     My.MyProject.Forms.frmSB128x64.lblScrollScore.Text = "H: " + this.lednPointsH.Text + "     V: " + this.lednPointsV.Text;
-                    TextScroll scroll3 = My.MyProject.Forms.frmSB160x224.ScrollText;
-                    sBOptions = modScoreboard.SBOptions;
-                    str = "ScrollingTextForeColor";
-                    color = (Color)sBOptions.get_Color(str);
-                    scroll3.ScrollOnce(ref Text, ref color);
-                    sBOptions.set_Color(str, color);
+                    color = modScoreboard.SBOptions.get_Color("ScrollingTextForeColor");
+                    My.MyProject.Forms.frmSB160x224.ScrollText.ScrollOnce(ref Text, ref color);
+                    modScoreboard.SBOptions.set_Color("ScrollingTextForeColor", color);
                     // Switches every form to its scrolling-text panel. The portrait form keeps its
                     // main panel underneath. Other main-display features are stopped last.
                     this.PanelStack1.CurrentPanel = this.pspScrollingText;
@@ -517,11 +463,9 @@ namespace Australian_Rules_Football_Scoreboard
 
         internal void frmScoreboard_KeyUp(object sender, KeyEventArgs e)
         {
-            Keys keyCode = e.KeyCode;
-
             // Releasing the key configured as "Buzzer" stops the buzzer, so it sounds only while
             // the key is held.
-            if (keyCode == modScoreboard.SBOptions["Buzzer"])
+            if (e.KeyCode == modScoreboard.SBOptions["Buzzer"])
             {
                 this.psBuzzer.StopPlaying();
             }
