@@ -192,9 +192,9 @@ namespace Australian_Rules_Football_Scoreboard
                 this.UpdateRoster(value);
                 // Copy the event to a local so a handler removed between the null check and the
                 // call cannot leave a null delegate.
-                var args = FileChanged;
-                if (args != null)
-                    args(ref value);
+                var handler = FileChanged;
+                if (handler != null)
+                    handler(ref value);
             }
         }
         private void UpdateRoster(string NewFile)

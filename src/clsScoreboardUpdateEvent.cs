@@ -1,4 +1,3 @@
-using MD;
 using MD.FootyCOM;
 
 namespace Australian_Rules_Football_Scoreboard

@@ -2832,8 +2832,8 @@ namespace Australian_Rules_Football_Scoreboard
 
         private void frmController_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // The closing arguments are passed by ref, so the scoreboard can set Cancel and keep
-            // both windows open.
+            // The scoreboard asks whether to close; answering No sets Cancel, which keeps both
+            // windows open.
             My.MyProject.Forms.frmScoreboard.CloseScoreboard(ref e);
         }
 
@@ -2922,15 +2922,15 @@ namespace Australian_Rules_Football_Scoreboard
                 // The entry keys come from the options store rather than fixed constants, so keys
                 // remapped in Options still work. The key has already been forwarded to the
                 // scoreboard above, so the scoreboard's handler also sees these keys.
-                if (e.KeyCode == (Keys)modScoreboard.SBOptions["UmpireEnters"])
+                if (e.KeyCode == modScoreboard.SBOptions["UmpireEnters"])
                 {
                     UmpireEnters();
                 }
-                else if (e.KeyCode == (Keys)modScoreboard.SBOptions["HomeEnters"])
+                else if (e.KeyCode == modScoreboard.SBOptions["HomeEnters"])
                 {
                     HomeEnters();
                 }
-                else if (e.KeyCode == (Keys)modScoreboard.SBOptions["VisitorEnters"])
+                else if (e.KeyCode == modScoreboard.SBOptions["VisitorEnters"])
                 {
                     VisitorEnters();
                 }
@@ -3040,7 +3040,7 @@ namespace Australian_Rules_Football_Scoreboard
             timeValue = new TimeSpan(0, 12, 0);
             modScoreboard.SBOptions.TimeAdd(ref timeName, ref timeValue, "");
             modScoreboard.SBOptions.TextAdd("ShowControlScreen", Conversions.ToString(0), "");
-            modScoreboard.SBOptions.TextAdd("ShowSmallOutputScreen", Conversions.ToString(0), "");
+            modScoreboard.SBOptions.TextAdd("ShowSmallOutputScreen", Conversions.ToString(modScoreboard.OutputScreenEnum.LargeLandscape), "");
             modScoreboard.SBOptions.DigitTypeAdd("DigitType", GALRARIX.LED.LEDTypeEnum.Segments, "");
             modScoreboard.SBOptions.TextAdd("ShowRunningTime", Conversions.ToString(1), "");
             modScoreboard.SBOptions.TextAdd("DisplayScreenClock", "", "");
@@ -3057,7 +3057,7 @@ namespace Australian_Rules_Football_Scoreboard
             modScoreboard.SBOptions.TextAdd("UseSuperGoals", "0", "");
             modScoreboard.SBOptions.TextAdd("SlideShowPath", "", "");
             modScoreboard.SBOptions.TextAdd("ScrollingTextFontName", "Microsoft Sans Serif", "");
-            modScoreboard.SBOptions.TextAdd("ScrollingTextFontStyle", Conversions.ToString(0), "");
+            modScoreboard.SBOptions.TextAdd("ScrollingTextFontStyle", Conversions.ToString(System.Drawing.FontStyle.Regular), "");
             modScoreboard.SBOptions.TextAdd("ScrollingTextSpeedDelay", Conversions.ToString(40), "");
             // Registry values override the defaults just added. Anything added after this call
             // would keep its default.
@@ -3066,16 +3066,16 @@ namespace Australian_Rules_Football_Scoreboard
             // Because of this, the check in frmController_Shown always passes.
             modScoreboard.SBOptions.set_Text("ShowControlScreen", Conversions.ToString(1));
             // An empty value means no display-clock choice has been saved yet. It is derived from
-            // the ShowRunningTime setting: "0" gives 0, and any other text gives 1.
-            if ((string)modScoreboard.SBOptions.get_Text("DisplayScreenClock") == "")
+            // the ShowRunningTime setting: "0" gives no clock, and any other text the running clock.
+            if (modScoreboard.SBOptions.get_Text("DisplayScreenClock") == "")
             {
-                if ((string)modScoreboard.SBOptions.get_Text("ShowRunningTime") == "0")
+                if (modScoreboard.SBOptions.get_Text("ShowRunningTime") == "0")
                 {
-                    modScoreboard.SBOptions.set_Text("DisplayScreenClock", Conversions.ToString(0));
+                    modScoreboard.SBOptions.set_Text("DisplayScreenClock", Conversions.ToString(modScoreboard.DisplayScreenClockEnum.None));
                 }
                 else
                 {
-                    modScoreboard.SBOptions.set_Text("DisplayScreenClock", Conversions.ToString(1));
+                    modScoreboard.SBOptions.set_Text("DisplayScreenClock", Conversions.ToString(modScoreboard.DisplayScreenClockEnum.RunningTime));
                 }
             }
 
@@ -3167,8 +3167,8 @@ namespace Australian_Rules_Football_Scoreboard
                 modScoreboard.SBOptions.SaveToRegistry("Australian Rules Football Scoreboard");
             }
 
-            // The server is passed by ref through a local and written back, because a field on
-            // another form cannot be passed by ref directly.
+            // The server is passed by ref through a local and written back, because a property on
+            // another form cannot be passed by ref.
             MD.HttpRemote.HttpRemoteServer remoteServer = My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
             My.MyProject.Forms.frmScoreboard.RemoteConfigureServerFromOptions(ref remoteServer, ref modScoreboard.m_oRemoteOptions);
             My.MyProject.Forms.frmScoreboard.m_oRemoteServer = remoteServer;
@@ -3336,9 +3336,9 @@ namespace Australian_Rules_Football_Scoreboard
             txtSlideShowPath.Text = modScoreboard.SBOptions.get_Text("SlideShowPath");
             // A video button is enabled only when a path is set for that video. This matches the
             // clearing of paths under the licence override in Load.
-            btnVideo1.Enabled = (string)modScoreboard.SBOptions.get_Media("Video1") != "";
-            btnVideo2.Enabled = (string)modScoreboard.SBOptions.get_Media("Video2") != "";
-            btnVideo3.Enabled = (string)modScoreboard.SBOptions.get_Media("Video3") != "";
+            btnVideo1.Enabled = modScoreboard.SBOptions.get_Media("Video1") != "";
+            btnVideo2.Enabled = modScoreboard.SBOptions.get_Media("Video2") != "";
+            btnVideo3.Enabled = modScoreboard.SBOptions.get_Media("Video3") != "";
             lblScrollingText.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
             lblScrollingTextSpeed.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
             chkTimeOn.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
@@ -3480,8 +3480,8 @@ namespace Australian_Rules_Football_Scoreboard
 
         private void btnBehindsHPlus1_Click(object sender, System.EventArgs e)
         {
-            // Val turns a non-numeric value into 0. For example, "8" becomes "9". The LED's
-            // maximum is 99.
+            // Val reads the value as a number, so "8" becomes "9"; non-numeric text counts as 0.
+            // The LED's maximum is 99.
             My.MyProject.Forms.frmScoreboard.hBehindsH.Value = Conversions.ToString(Conversion.Val(My.MyProject.Forms.frmScoreboard.hBehindsH.Value) + 1d);
         }
 

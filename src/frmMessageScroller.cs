@@ -1,8 +1,3 @@
-using MD;
-using MD.FootyCOM;
-using System.Drawing;
-using System.Security.Cryptography;
-
 namespace Australian_Rules_Football_Scoreboard
 {
 	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

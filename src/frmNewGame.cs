@@ -37,13 +37,13 @@ namespace Australian_Rules_Football_Scoreboard
             // closes with OK.
             m_oNewGameOptions.Copy(ref modScoreboard.SBOptions);
 
-            tsGameName.Text = m_oNewGameOptions.get_Text(("GameName"));
-            tsTeamNameHome.Text = m_oNewGameOptions.get_Text(("TeamNameHome"));
-            tsTeamNameVisitor.Text = m_oNewGameOptions.get_Text(("TeamNameVisitor"));
-            psTeamLogoHome.Picture = m_oNewGameOptions.get_Picture(("TeamLogoHome"));
-            psTeamLogoVisitor.Picture = m_oNewGameOptions.get_Picture(("TeamLogoVisitor"));
-            rsRosterHome.RosterFile = m_oNewGameOptions.get_Text(("RosterFileHome"));
-            rsRosterVisitor.RosterFile = m_oNewGameOptions.get_Text(("RosterFileVisitor"));
+            tsGameName.Text = m_oNewGameOptions.get_Text("GameName");
+            tsTeamNameHome.Text = m_oNewGameOptions.get_Text("TeamNameHome");
+            tsTeamNameVisitor.Text = m_oNewGameOptions.get_Text("TeamNameVisitor");
+            psTeamLogoHome.Picture = m_oNewGameOptions.get_Picture("TeamLogoHome");
+            psTeamLogoVisitor.Picture = m_oNewGameOptions.get_Picture("TeamLogoVisitor");
+            rsRosterHome.RosterFile = m_oNewGameOptions.get_Text("RosterFileHome");
+            rsRosterVisitor.RosterFile = m_oNewGameOptions.get_Text("RosterFileVisitor");
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -60,27 +60,27 @@ namespace Australian_Rules_Football_Scoreboard
 
         private void psTeamLogoHome_PictureChanged(ref PictureSelect sender, string NewPicture)
         {
-            m_oNewGameOptions.set_Picture(("TeamLogoHome"), psTeamLogoHome.Picture);
+            m_oNewGameOptions.set_Picture("TeamLogoHome", psTeamLogoHome.Picture);
         }
 
         private void psTeamLogoVisitor_PictureChanged(ref PictureSelect sender, string NewPicture)
         {
-            m_oNewGameOptions.set_Picture(("TeamLogoVisitor"), psTeamLogoVisitor.Picture);
+            m_oNewGameOptions.set_Picture("TeamLogoVisitor", psTeamLogoVisitor.Picture);
         }
 
         private void tsGameName_TextChanged(object sender, EventArgs e)
         {
-            m_oNewGameOptions.set_Text(("GameName"), tsGameName.Text);
+            m_oNewGameOptions.set_Text("GameName", tsGameName.Text);
         }
 
         private void tsTeamNameHome_TextChanged(object sender, EventArgs e)
         {
-            m_oNewGameOptions.set_Text(("TeamNameHome"), tsTeamNameHome.Text);
+            m_oNewGameOptions.set_Text("TeamNameHome", tsTeamNameHome.Text);
         }
 
         private void tsTeamNameVisitor_TextChanged(object sender, EventArgs e)
         {
-            m_oNewGameOptions.set_Text(("TeamNameVisitor"), tsTeamNameVisitor.Text);
+            m_oNewGameOptions.set_Text("TeamNameVisitor", tsTeamNameVisitor.Text);
         }
 
         private string sDisallowedCharacters = "\\/:*?<>|\"";
@@ -102,12 +102,12 @@ namespace Australian_Rules_Football_Scoreboard
         /// </summary>
         private void rsRosterHome_FileChanged(ref string FileName)
         {
-            m_oNewGameOptions.set_Text(("RosterFileHome"), FileName);
+            m_oNewGameOptions.set_Text("RosterFileHome", FileName);
         }
 
         private void rsRosterVisitor_FileChanged(ref string FileName)
         {
-            m_oNewGameOptions.set_Text(("RosterFileVisitor"), FileName);
+            m_oNewGameOptions.set_Text("RosterFileVisitor", FileName);
         }
 
         private void btnTimeSettings_Click(object sender, System.EventArgs e)

@@ -366,7 +366,7 @@ namespace Australian_Rules_Football_Scoreboard
 			get { return _chkPromptForScoringPlayerHome; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler handler = chkPromptForScoringPlayer_CheckedChanged;
+				EventHandler handler = chkPromptForScoringPlayerHome_CheckedChanged;
 				if (_chkPromptForScoringPlayerHome != null) {
 					_chkPromptForScoringPlayerHome.CheckedChanged -= handler;
 				}
@@ -431,7 +431,7 @@ namespace Australian_Rules_Football_Scoreboard
 			get { return _tsBreakLength13; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				MD.Options.TimeSelect.TimeChangedEventHandler handler = tsBreaks13_TimeChanged;
+				MD.Options.TimeSelect.TimeChangedEventHandler handler = tsBreakLength13_TimeChanged;
 				if (_tsBreakLength13 != null) {
 					_tsBreakLength13.TimeChanged -= handler;
 				}

@@ -10,10 +10,10 @@ namespace Australian_Rules_Football_Scoreboard
 
         private void UpdateForUserSuperGoals()
         {
-            bool Enabled = chkUseSuperGoals.Checked;
-            ksSuperGoalPlus1H.Enabled = (Enabled); ksSuperGoalPlus1V.Enabled = (Enabled);
-            ksSuperGoalMinus1H.Enabled = (Enabled); ksSuperGoalMinus1V.Enabled = (Enabled);
-            lblKeysSuperGoals.Visible = (!Enabled);
+            bool useSuperGoals = chkUseSuperGoals.Checked;
+            ksSuperGoalPlus1H.Enabled = useSuperGoals; ksSuperGoalPlus1V.Enabled = useSuperGoals;
+            ksSuperGoalMinus1H.Enabled = useSuperGoals; ksSuperGoalMinus1V.Enabled = useSuperGoals;
+            lblKeysSuperGoals.Visible = !useSuperGoals;
         }
         #endregion
 

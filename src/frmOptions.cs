@@ -147,7 +147,7 @@ namespace Australian_Rules_Football_Scoreboard
             scoreboard.m_oRemoteServer = remoteServer;
             switch (m_lDefaultTab)
             {
-                case var @case when @case == modScoreboard.OptionsActiveTab.TimeSettings:
+                case modScoreboard.OptionsActiveTab.TimeSettings:
                     {
                         tcTabs.SelectTab(tabTimeSettings);
                         break;
@@ -211,13 +211,13 @@ namespace Australian_Rules_Football_Scoreboard
 
         void btnResetKeys_Click(object sender, System.EventArgs e)
         {
-            if (Interaction.MsgBox("Are you sure you want to reset all keys?", (Microsoft.VisualBasic.MsgBoxStyle)((int)MsgBoxStyle.YesNo + (int)MsgBoxStyle.Question), "Reset All Keys?") == MsgBoxResult.Yes)
+            if (Interaction.MsgBox("Are you sure you want to reset all keys?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Reset All Keys?") == MsgBoxResult.Yes)
                 KeyT.LoadFromDefaults();
         }
 
         void btnResetColors_Click(object sender, System.EventArgs e)
         {
-            if (Interaction.MsgBox("Are you sure you want to reset all colors?", (Microsoft.VisualBasic.MsgBoxStyle)((int)MsgBoxStyle.YesNo + (int)MsgBoxStyle.Question), "Reset All Colors?") == MsgBoxResult.Yes)
+            if (Interaction.MsgBox("Are you sure you want to reset all colors?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Reset All Colors?") == MsgBoxResult.Yes)
                 ColorT.LoadFromDefaults();
         }
 
@@ -298,7 +298,7 @@ namespace Australian_Rules_Football_Scoreboard
             btnRecordPath.Enabled = chkRecordActions.Checked;
         }
 
-        void chkPromptForScoringPlayer_CheckedChanged(object sender, System.EventArgs e)
+        void chkPromptForScoringPlayerHome_CheckedChanged(object sender, System.EventArgs e)
         {
             PageOptionStore.set_Text("PromptForScoringPlayerHome", Conversions.ToString((int)chkPromptForScoringPlayerHome.CheckState));
         }
@@ -322,7 +322,7 @@ namespace Australian_Rules_Football_Scoreboard
             ssEndOfBreak.Sound = PageOptionStore.get_SoundDefault("EndOfBreak");
         }
 
-        void tsBreaks13_TimeChanged(ref MD.Options.TimeSelect sender, System.TimeSpan NewTime)
+        void tsBreakLength13_TimeChanged(ref MD.Options.TimeSelect sender, System.TimeSpan NewTime)
         {
             PageOptionStore.set_Time("BreakLength13", NewTime);
         }
@@ -481,8 +481,8 @@ namespace Australian_Rules_Football_Scoreboard
 
         void SetScrollingTextFontBox()
         {
-            System.Drawing.FontStyle slant = (System.Drawing.FontStyle)Conversions.ToInteger(PageOptionStore.get_Text("ScrollingTextFontStyle"));
-            txtScrollingTextFontName.Text = PageOptionStore.get_Text("ScrollingTextFontName") + " (" + slant.ToString() + ")";
+            System.Drawing.FontStyle fontStyle = (System.Drawing.FontStyle)Conversions.ToInteger(PageOptionStore.get_Text("ScrollingTextFontStyle"));
+            txtScrollingTextFontName.Text = PageOptionStore.get_Text("ScrollingTextFontName") + " (" + fontStyle.ToString() + ")";
         }
 
         private void frmOptions_Shown(object sender, System.EventArgs e)
@@ -508,15 +508,15 @@ namespace Australian_Rules_Football_Scoreboard
         {
             if (rdbDisplayScreenLargeLandscape.Checked)
             {
-                PageOptionStore.set_Text("ShowSmallOutputScreen", Conversions.ToString(0));
+                PageOptionStore.set_Text("ShowSmallOutputScreen", Conversions.ToString(modScoreboard.OutputScreenEnum.LargeLandscape));
             }
             else if (rdbDisplayScreenSmallLandscape.Checked)
             {
-                PageOptionStore.set_Text("ShowSmallOutputScreen", Conversions.ToString(1));
+                PageOptionStore.set_Text("ShowSmallOutputScreen", Conversions.ToString(modScoreboard.OutputScreenEnum.SmallLandscape));
             }
             else if (rdbDisplayScreenSmallPortrait.Checked)
             {
-                PageOptionStore.set_Text("ShowSmallOutputScreen", Conversions.ToString(2));
+                PageOptionStore.set_Text("ShowSmallOutputScreen", Conversions.ToString(modScoreboard.OutputScreenEnum.SmallPortrait));
             }
         }
 

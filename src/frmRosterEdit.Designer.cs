@@ -40,7 +40,7 @@ namespace Australian_Rules_Football_Scoreboard
             this.dgvRoster.AllowUserToResizeRows = false;
             this.dgvRoster.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvRoster.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvRoster.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { (this.PlayerNumber), (this.PlayerName) });
+            this.dgvRoster.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.PlayerNumber, this.PlayerName });
             this.dgvRoster.Location = new System.Drawing.Point(12, 41);
             this.dgvRoster.Name = "dgvRoster";
             this.dgvRoster.RowHeadersWidth = 25;

@@ -27,7 +27,7 @@ namespace Australian_Rules_Football_Scoreboard
         {
             // Only an OK close writes back. The roster is cleared and rebuilt from the grid, so
             // rows deleted in the grid are removed from the file too.
-            if (DialogResult == (System.Windows.Forms.DialogResult.OK))
+            if (DialogResult == System.Windows.Forms.DialogResult.OK)
             {
                 // With no roster assigned, the players go into a new unsaved one that EditRoster
                 // returns.

@@ -803,34 +803,31 @@ namespace Australian_Rules_Football_Scoreboard
             // The arguments go through locals because SetProperty takes everything by ref, and
             // properties cannot be passed by ref. SetProperty applies the value to every control
             // of controlType under this form.
-            MD.Options.OptionStore options = modScoreboard.SBOptions;
             Control target = this;
             Type controlType = typeof(GALRARIX.LED.LEDNumber);
             string propertyName = "BackColor";
-            object value = options.get_Color("NumberBackground");
+            object value = modScoreboard.SBOptions.get_Color("NumberBackground");
             Collection exclude = null;
             MD.Common.CommonFunctions.SetProperty(ref target, ref controlType, ref propertyName, ref value, ref exclude);
-            // The value comes back by ref and is written back to the options. A null result is
+            // The value comes back by ref and is written back to the modScoreboard.SBOptions. A null result is
             // stored as the default Color.
-            options.set_Color("NumberBackground", value == null ? default(System.Drawing.Color) : (System.Drawing.Color)value);
+            modScoreboard.SBOptions.set_Color("NumberBackground", value == null ? default(System.Drawing.Color) : (System.Drawing.Color)value);
 
-            options = modScoreboard.SBOptions;
             target = this;
             controlType = typeof(GALRARIX.LED.LEDTime);
             propertyName = "BackColor";
-            value = options.get_Color("NumberBackground");
+            value = modScoreboard.SBOptions.get_Color("NumberBackground");
             exclude = null;
             MD.Common.CommonFunctions.SetProperty(ref target, ref controlType, ref propertyName, ref value, ref exclude);
-            options.set_Color("NumberBackground", value == null ? default(System.Drawing.Color) : (System.Drawing.Color)value);
+            modScoreboard.SBOptions.set_Color("NumberBackground", value == null ? default(System.Drawing.Color) : (System.Drawing.Color)value);
 
-            options = modScoreboard.SBOptions;
             target = this;
             controlType = typeof(GALRARIX.LED.LEDTime);
             propertyName = "SeparatorColor";
-            value = options.get_Color("TeamTitles");
+            value = modScoreboard.SBOptions.get_Color("TeamTitles");
             exclude = null;
             MD.Common.CommonFunctions.SetProperty(ref target, ref controlType, ref propertyName, ref value, ref exclude);
-            options.set_Color("TeamTitles", value == null ? default(System.Drawing.Color) : (System.Drawing.Color)value);
+            modScoreboard.SBOptions.set_Color("TeamTitles", value == null ? default(System.Drawing.Color) : (System.Drawing.Color)value);
 
             lblTeamNameH.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");
             lblTeamNameV.ForeColor = modScoreboard.SBOptions.get_Color("TeamTitles");

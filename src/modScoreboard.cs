@@ -160,8 +160,7 @@ internal static class modScoreboard {
             }
 
             // Reads the old mode before the field is updated below, so the end-of-break log fires
-            // only on a transition from a break mode into Running, and on every such set even when
-            // the value is unchanged.
+            // only on a transition from a break mode into Running.
             if ((LeftClockMode == LeftClockModeEnum.Half | LeftClockMode == LeftClockModeEnum.Qtr13) & value == LeftClockModeEnum.Running)
                 My.MyProject.Forms.frmScoreboard.LogEndOfBreak();
             // The label and clock reset only run on an actual change, but the button enabling
@@ -465,8 +464,7 @@ class Roster : IEnumerable, IEnumerator
         catch (Exception exc)
         {
             ProjectData.SetProjectError(exc);
-            var e = exc;
-            Interaction.MsgBox("Unable to save roster file: " + e.Message, MsgBoxStyle.Exclamation, "Australian Rules Football Scoreboard");
+            Interaction.MsgBox("Unable to save roster file: " + exc.Message, MsgBoxStyle.Exclamation, "Australian Rules Football Scoreboard");
             ProjectData.ClearProjectError();
         }
     }

@@ -10,8 +10,7 @@ using Microsoft.VisualBasic.MyServices.Internal;
 namespace Australian_Rules_Football_Scoreboard.My
 {
     /// <summary>
-    /// ServerComputer gives My.Computer its FileSystem helper, used here to split a file name from
-    /// its path.
+    /// ServerComputer gives My.Computer its FileSystem helper.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
@@ -74,8 +73,8 @@ namespace Australian_Rules_Football_Scoreboard.My
             [DebuggerHidden]
             public override bool Equals(object o)
             {
-                // GetObjectValue unboxes to a copy of a mutable value type so comparison acts on a
-                // value, not on a shared box.
+                // GetObjectValue returns a boxed copy of a mutable value type, so comparison acts
+                // on a value, not on a shared box.
                 return base.Equals(RuntimeHelpers.GetObjectValue(o));
             }
 
