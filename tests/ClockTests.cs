@@ -49,7 +49,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
 
         private string Log() => string.Join("\n", LogLines(m_Log));
 
-
         private static void SetTime(MD.Options.TimeSelect selector, Button set, TimeSpan time) => Ui(() =>
         {
             selector.Time = time;
@@ -58,10 +57,10 @@ namespace Australian_Rules_Football_Scoreboard.Tests
 
         private static void TimeOn(bool on) => Ui(() => Controller.chkTimeOn.Checked = on);
 
-        private static string Text(Control led) => Ui(() => led.Text);
+        private static string Text(Control control) => Ui(() => control.Text);
 
-        private static bool PeriodRunning => Ui(() => Scoreboard.hPeriodTime.Running);
-        private static bool RunningRunning => Ui(() => Scoreboard.hRunningTime.Running);
+        private static bool PeriodClockRunning => Ui(() => Scoreboard.hPeriodTime.Running);
+        private static bool RunningClockRunning => Ui(() => Scoreboard.hRunningTime.Running);
 
         private static readonly string[] s_Sounds = { "psEndOfPeriodBuzzer", "psBuzzer", "psBreak", "psPeriodStart", "psPeriodStop" };
         private PlaySound[] m_SoundsBefore;
@@ -111,17 +110,17 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         public void PlayStartRunsBothClocksAndPeriodStartStopStopsAndStartsThePeriodClock()
         {
             Click(Controller.btnPlayStart);
-            Assert.True(RunningRunning && PeriodRunning);
+            Assert.True(RunningClockRunning && PeriodClockRunning);
             Assert.Equal("0:00", Text(Controller.ledtRunningTime));
             Assert.Equal("20:00", Text(Controller.ledtPeriodTime));
             WaitUntil(() => Text(Scoreboard.ledtRunningTime) == "0:01", 3);
             Assert.Equal("19:59", Text(Scoreboard.ledtPeriodTime));
 
             PressKey(Controller, Keys.S);
-            Assert.False(PeriodRunning);
-            Assert.True(RunningRunning);
+            Assert.False(PeriodClockRunning);
+            Assert.True(RunningClockRunning);
             Click(Controller.btnPeriodTimeStartStop);
-            Assert.True(PeriodRunning);
+            Assert.True(PeriodClockRunning);
             string log = Log();
             Assert.Contains("Play Start Times", log);
             Assert.Contains("Period Time Stop", log);
@@ -161,21 +160,21 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             Assert.Equal("1", Dialogs.Stored("Text", "TimeOn"));
             Click(Controller.btnPlayStart);
             Click(Controller.btnGoalsHPlus1);
-            Assert.False(PeriodRunning);
-            Assert.True(RunningRunning);
+            Assert.False(PeriodClockRunning);
+            Assert.True(RunningClockRunning);
             PressKey(Controller, Keys.S);
             PressKey(Controller, Keys.F8);
-            Assert.False(PeriodRunning);
+            Assert.False(PeriodClockRunning);
             PressKey(Controller, Keys.S);
             Click(Controller.btnGoalsHMinus1);
             Click(Controller.btnBehindsVMinus1);
-            Assert.True(PeriodRunning);
+            Assert.True(PeriodClockRunning);
 
             Ui(() => Invoke(Controller.chkTimeOn, "OnClick", EventArgs.Empty));
             Assert.Equal("Off", Text(Controller.lblTimeOn));
             Assert.Equal("0", Dialogs.Stored("Text", "TimeOn"));
             Click(Controller.btnGoalsHPlus1);
-            Assert.True(PeriodRunning);
+            Assert.True(PeriodClockRunning);
 
             // The same check box in Options.
             Dialogs.SetOptions(options => options.chkTimeOn.Checked = true);
@@ -243,15 +242,15 @@ namespace Australian_Rules_Football_Scoreboard.Tests
                 if (quarter < 4)
                 {
                     Assert.Equal(breaks[quarter - 1], Text(Controller.lblRunningMode));
-                    Assert.True(RunningRunning && Ui(() => Scoreboard.hRunningTime.Time < TimeSpan.FromSeconds(1)));
+                    Assert.True(RunningClockRunning && Ui(() => Scoreboard.hRunningTime.Time < TimeSpan.FromSeconds(1)));
                 }
             }
             Assert.Contains("***END OF BREAK", Log());
             Assert.Equal("Quarter Time", Text(Controller.lblRunningMode));
-            Assert.False(RunningRunning || Ui(() => Controller.btnPlayStart.Enabled));
+            Assert.False(RunningClockRunning || Ui(() => Controller.btnPlayStart.Enabled));
             // A period clock at zero does not start again, nor the running clock with it.
             PressKey(Controller, Keys.S);
-            Assert.False(PeriodRunning || RunningRunning);
+            Assert.False(PeriodClockRunning || RunningClockRunning);
         }
 
         [Fact]
@@ -287,7 +286,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         {
             // Before play: S does nothing and the clock buttons are off.
             PressKey(Controller, Keys.S);
-            Assert.False(PeriodRunning || RunningRunning);
+            Assert.False(PeriodClockRunning || RunningClockRunning);
             Assert.False(Ui(() => Controller.btnRunningTime.Enabled || Controller.btnPeriodTime.Enabled || Controller.btnPeriodTimeStartStop.Enabled));
 
             // In play: C does not reset the clocks, and starting the period clock starts the running clock too.
@@ -299,20 +298,19 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             PressKey(Controller, Keys.C);
             Assert.Equal("3:00", Text(Controller.ledtRunningTime));
             PressKey(Controller, Keys.S);
-            Assert.True(PeriodRunning && RunningRunning);
-
+            Assert.True(PeriodClockRunning && RunningClockRunning);
 
             // In the break: S does nothing, and in umpire time (before play) neither.
             StopClocksAndStartANewGame();
             Click(Controller.btnPlayStart);
             RunOutPeriod();
             PressKey(Controller, Keys.S);
-            Assert.False(PeriodRunning);
+            Assert.False(PeriodClockRunning);
             Assert.False(Ui(() => Controller.btnPeriodTimeStartStop.Enabled));
             StopClocksAndStartANewGame();
             Click(Controller.btnUmpireEnters);
             PressKey(Controller, Keys.S);
-            Assert.True(PeriodRunning);
+            Assert.True(PeriodClockRunning);
         }
 
         [Fact]

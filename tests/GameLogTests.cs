@@ -50,7 +50,6 @@ namespace Australian_Rules_Football_Scoreboard.Tests
             return File.Exists(log) ? File.ReadAllLines(log).Where(l => l != "").ToArray() : new string[0];
         }
 
-
         private const string Time = @"\d{1,2}:\d\d:\d\d( [AP]M)?";
 
         [Fact]

@@ -41,8 +41,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
 
         internal static T Ui<T>(Func<T> func)
         {
-            Form owner = FindForm<frmController>();
-            return (T)owner.Invoke(func);
+            return (T)FindForm<frmController>().Invoke(func);
         }
 
         /// <summary>Starts the action on the UI thread without waiting, for one that opens a modal dialog.</summary>
@@ -53,8 +52,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
         {
             Ui(() =>
             {
-                var e = new KeyEventArgs(key);
-                Invoke(form, "OnKeyDown", e);
+                Invoke(form, "OnKeyDown", new KeyEventArgs(key));
                 Invoke(form, "OnKeyUp", new KeyEventArgs(key));
             });
         }

@@ -10,7 +10,7 @@ namespace Australian_Rules_Football_Scoreboard.Tests
     [Collection("Program")]
     public class ScoreTests
     {
-        /// <summary>What an LED shows on the control window and on the output screen in use.</summary>
+        /// <summary>What an LED shows on the control window and on the large output screen.</summary>
         private static string[] Shown(string led) => Ui(() => new[] { Find(Controller, led).Text, Find(Scoreboard, led).Text });
 
         private static LEDNumber Find(Form form, string led) => (LEDNumber)form.Controls.Find(led, true).Single();

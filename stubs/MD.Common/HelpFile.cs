@@ -32,7 +32,7 @@ namespace MD.Common
                 return;
             }
 
-            var text = new RichTextBox
+            var textBox = new RichTextBox
             {
                 Dock = DockStyle.Fill,
                 ReadOnly = true,
@@ -41,11 +41,11 @@ namespace MD.Common
             };
             try
             {
-                text.LoadFile(m_RtfPath, RichTextBoxStreamType.RichText);
+                textBox.LoadFile(m_RtfPath, RichTextBoxStreamType.RichText);
             }
             catch (IOException ex)
             {
-                text.Text = ex.Message;
+                textBox.Text = ex.Message;
             }
 
             m_Window = new Form
@@ -56,7 +56,7 @@ namespace MD.Common
             };
             if (m_Icon != null)
                 m_Window.Icon = m_Icon;
-            m_Window.Controls.Add(text);
+            m_Window.Controls.Add(textBox);
 
             var ownerForm = owner as Form;
             if (ownerForm != null && ownerForm.Visible)

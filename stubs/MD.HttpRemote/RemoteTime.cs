@@ -51,7 +51,7 @@ namespace MD.HttpRemote
         {
             value = 0;
             text = (text ?? "").Trim();
-            return text.Length == 0 || (int.TryParse(text, NumberStyles.None, CultureInfo.InvariantCulture, out value));
+            return text.Length == 0 || int.TryParse(text, NumberStyles.None, CultureInfo.InvariantCulture, out value);
         }
     }
 }
