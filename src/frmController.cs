@@ -3066,7 +3066,8 @@ namespace Australian_Rules_Football_Scoreboard
             // Because of this, the check in frmController_Shown always passes.
             modScoreboard.SBOptions.set_Text("ShowControlScreen", Conversions.ToString(1));
             // An empty value means no display-clock choice has been saved yet. It is derived from
-            // the ShowRunningTime setting: "0" gives no clock, and any other text the running clock.
+            // the ShowRunningTime setting: "0" gives no clock, and any other text the running
+            // clock.
             if (modScoreboard.SBOptions.get_Text("DisplayScreenClock") == "")
             {
                 if (modScoreboard.SBOptions.get_Text("ShowRunningTime") == "0")

@@ -809,7 +809,7 @@ namespace Australian_Rules_Football_Scoreboard
             object value = modScoreboard.SBOptions.get_Color("NumberBackground");
             Collection exclude = null;
             MD.Common.CommonFunctions.SetProperty(ref target, ref controlType, ref propertyName, ref value, ref exclude);
-            // The value comes back by ref and is written back to the modScoreboard.SBOptions. A null result is
+            // The value comes back by ref and is written back to the options. A null result is
             // stored as the default Color.
             modScoreboard.SBOptions.set_Color("NumberBackground", value == null ? default(System.Drawing.Color) : (System.Drawing.Color)value);
 
